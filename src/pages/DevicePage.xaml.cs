@@ -33,5 +33,39 @@ namespace ElriBex.pages {
         internal Button btn_delete_cur;
         internal System.Windows.Controls.Label label_loading;
         private bool _contentLoaded;
+
+        public void InitializeComponent() {
+            if (_contentLoaded) {
+                return;
+            }
+            _contentLoaded = true;
+            System.Windows.Application.LoadComponent(this, new System.Uri("/ElriBex;component/pages/devicepage.xaml", System.UriKind.Relative));
+        }
+
+        void IComponentConnector.Connect(int connectionId, object target) {
+            switch (connectionId) {
+                case 1: label_count = (Label)target; break;
+                case 2: label_online = (IconLabel)target; break;
+                case 3: label_offline = (IconLabel)target; break;
+                case 4: edit_keyword = (TextBox)target; break;
+                case 5: btn_submit = (IconButton)target; break;
+                case 6: btn_all = (Button)target; break;
+                case 7: btn_online = (Button)target; break;
+                case 8: btn_offline = (Button)target; break;
+                case 9: grid = (ListView)target; break;
+                case 10: btn_page_prev = (Button)target; break;
+                case 11: combobox_page_select = (ComboBox)target; break;
+                case 12: btn_page_next = (Button)target; break;
+                case 13: btn_grid_reload = (Button)target; break;
+                case 14: btn_switch = (Button)target; break;
+                case 15: btn_delete = (Button)target; break;
+                case 16: btn_delete_cur = (Button)target; break;
+                case 17: label_loading = (System.Windows.Controls.Label)target; break;
+                default: _contentLoaded = true; break;
+            }
+        }
+
+        void IStyleConnector.Connect(int connectionId, object target) {
+        }
     }
 }

@@ -13,5 +13,21 @@ namespace ElriBex.pages {
 
         internal Image img;
         internal Canvas BtnGroup;
+
+        public void InitializeComponent() {
+            if (_contentLoaded) {
+                return;
+            }
+            _contentLoaded = true;
+            System.Windows.Application.LoadComponent(this, new System.Uri("/ElriBex;component/pages/popularizepage.xaml", System.UriKind.Relative));
+        }
+
+        void IComponentConnector.Connect(int connectionId, object target) {
+            switch (connectionId) {
+                case 1: img = (Image)target; break;
+                case 2: BtnGroup = (Canvas)target; break;
+                default: _contentLoaded = true; break;
+            }
+        }
     }
 }

@@ -43,5 +43,54 @@ namespace ElriBex.pages {
         internal Button btn_empty_topup;
         internal Button btn_empty_buy;
         private bool _contentLoaded;
+
+        public void InitializeComponent() {
+            if (_contentLoaded) {
+                return;
+            }
+            _contentLoaded = true;
+            System.Windows.Application.LoadComponent(this, new System.Uri("/ElriBex;component/pages/runpage.xaml", System.UriKind.Relative));
+        }
+
+        void IComponentConnector.Connect(int connectionId, object target) {
+            switch (connectionId) {
+                case 1: grid = (ListView)target; break;
+                case 2: grid_context_menu = (ContextMenu)target; break;
+                case 3: menu_active_window = (MenuItem)target; break;
+                case 4: menu_node_switch = (MenuItem)target; break;
+                case 5: menu_node_stop = (MenuItem)target; break;
+                case 6: menu_process_exit = (MenuItem)target; break;
+                case 7: menu_process_exit_all = (MenuItem)target; break;
+                case 8: menu_node_network_detection = (MenuItem)target; break;
+                case 9: grid_checkbox_all = (CheckBox)target; break;
+                case 10: btn_grid_reload = (Button)target; break;
+                case 11: btn_switch_node = (Button)target; break;
+                case 12: btn_switch_region = (Button)target; break;
+                case 13: btn_switch_item = (Button)target; break;
+                case 14: btn_switch_mode = (Button)target; break;
+                case 15: btn_renew = (Button)target; break;
+                case 16: combobox_quick_select_window = (ComboBox)target; break;
+                case 17: btn_add_allot = (Button)target; break;
+                case 18: btn_clear_allot = (Button)target; break;
+                case 19: panel_overseas_accelerate = (Grid)target; break;
+                case 20: label_vpn_message = (IconLabel)target; break;
+                case 21: btn_vpn_start = (Button)target; break;
+                case 22: btn_vpn_stop = (Button)target; break;
+                case 23: panel_vpn_info = (WrapPanel)target; break;
+                case 24: label_vpn_flow = (Label)target; break;
+                case 25: btn_vpn_buy = (Button)target; break;
+                case 26: panel_grid_loading = (Grid)target; break;
+                case 27: panel_grid_loading_message = (System.Windows.Controls.Label)target; break;
+                case 28: panel_grid_loading_button = (Button)target; break;
+                case 29: panel_empty = (Grid)target; break;
+                case 30: btn_empty_allot = (Button)target; break;
+                case 31: btn_empty_topup = (Button)target; break;
+                case 32: btn_empty_buy = (Button)target; break;
+                default: _contentLoaded = true; break;
+            }
+        }
+
+        void IStyleConnector.Connect(int connectionId, object target) {
+        }
     }
 }

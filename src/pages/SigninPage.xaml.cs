@@ -30,5 +30,37 @@ namespace ElriBex.pages {
         internal IconButton btn_network_check;
         internal ListBox list_username;
         private bool _contentLoaded;
+
+        public void InitializeComponent() {
+            if (_contentLoaded) {
+                return;
+            }
+            _contentLoaded = true;
+            System.Windows.Application.LoadComponent(this, new System.Uri("/ElriBex;component/pages/signinpage.xaml", System.UriKind.Relative));
+        }
+
+        void IComponentConnector.Connect(int connectionId, object target) {
+            switch (connectionId) {
+                case 1: edit_username = (TextBox)target; break;
+                case 2: btn_username_list_dropdown = (IconButton)target; break;
+                case 3: edit_password = (TextBox)target; break;
+                case 4: checkbox_rememberPassword = (CheckBox)target; break;
+                case 5: checkbox_autoLogin = (CheckBox)target; break;
+                case 6: btn_signin_submit = (Button)target; break;
+                case 7: panel_quick = (Canvas)target; break;
+                case 8: btn_quick_wechat = (IconButton)target; break;
+                case 9: btn_quick_qq = (IconButton)target; break;
+                case 10: label_message = (System.Windows.Controls.Label)target; break;
+                case 11: btn_cancel = (Button)target; break;
+                case 12: panel_btn_group = (WrapPanel)target; break;
+                case 13: btn_user_reg = (IconButton)target; break;
+                case 14: btn_forget_password = (IconButton)target; break;
+                case 15: btn_help = (IconButton)target; break;
+                case 16: btn_network_fix = (IconButton)target; break;
+                case 17: btn_network_check = (IconButton)target; break;
+                case 18: list_username = (ListBox)target; break;
+                default: _contentLoaded = true; break;
+            }
+        }
     }
 }

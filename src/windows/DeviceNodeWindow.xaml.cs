@@ -20,5 +20,26 @@ namespace ElriBex.windows {
         internal Button btn_release;
         internal System.Windows.Controls.Label label_loading;
         private bool _contentLoaded;
+
+        public void InitializeComponent() {
+            if (_contentLoaded) {
+                return;
+            }
+            _contentLoaded = true;
+            System.Windows.Application.LoadComponent(this, new System.Uri("/ElriBex;component/windows/devicenodewindow.xaml", System.UriKind.Relative));
+        }
+
+        void IComponentConnector.Connect(int connectionId, object target) {
+            switch (connectionId) {
+                case 1: label_window_title = (IconLabel)target; break;
+                case 2: btn_window_close = (ImageButton)target; break;
+                case 3: grid = (ListView)target; break;
+                case 4: grid_checkbox_all = (CheckBox)target; break;
+                case 5: btn_grid_reload = (Button)target; break;
+                case 6: btn_release = (Button)target; break;
+                case 7: label_loading = (System.Windows.Controls.Label)target; break;
+                default: _contentLoaded = true; break;
+            }
+        }
     }
 }

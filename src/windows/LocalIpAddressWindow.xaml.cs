@@ -13,5 +13,22 @@ namespace ElriBex.windows {
         internal ImageButton btn_window_close;
         internal ListView grid;
         private bool _contentLoaded;
+
+        public void InitializeComponent() {
+            if (_contentLoaded) {
+                return;
+            }
+            _contentLoaded = true;
+            System.Windows.Application.LoadComponent(this, new System.Uri("/ElriBex;component/windows/localipaddresswindow.xaml", System.UriKind.Relative));
+        }
+
+        void IComponentConnector.Connect(int connectionId, object target) {
+            switch (connectionId) {
+                case 1: label_window_title = (IconLabel)target; break;
+                case 2: btn_window_close = (ImageButton)target; break;
+                case 3: grid = (ListView)target; break;
+                default: _contentLoaded = true; break;
+            }
+        }
     }
 }

@@ -28,5 +28,33 @@ namespace ElriBex.windows {
         internal TextBlock text_lost_details;
         internal Button btn_panel_lost_details_close;
         private bool _contentLoaded;
+
+        public void InitializeComponent() {
+            if (_contentLoaded) {
+                return;
+            }
+            _contentLoaded = true;
+            System.Windows.Application.LoadComponent(this, new System.Uri("/ElriBex;component/windows/localnetworkmonitoringwindow.xaml", System.UriKind.Relative));
+        }
+
+        void IComponentConnector.Connect(int connectionId, object target) {
+            switch (connectionId) {
+                case 1: label_window_title = (IconLabel)target; break;
+                case 2: label_local = (System.Windows.Controls.Label)target; break;
+                case 3: btn_window_close = (ImageButton)target; break;
+                case 4: tree_date = (TreeView)target; break;
+                case 5: text_datetime = (System.Windows.Controls.Label)target; break;
+                case 6: text_count = (System.Windows.Controls.Label)target; break;
+                case 7: text_success = (System.Windows.Controls.Label)target; break;
+                case 8: text_failed = (System.Windows.Controls.Label)target; break;
+                case 9: text_lost = (System.Windows.Controls.Label)target; break;
+                case 10: btn_reload = (Button)target; break;
+                case 11: grid_ping_list = (ListView)target; break;
+                case 12: panel_lost_details = (Border)target; break;
+                case 13: text_lost_details = (TextBlock)target; break;
+                case 14: btn_panel_lost_details_close = (Button)target; break;
+                default: _contentLoaded = true; break;
+            }
+        }
     }
 }

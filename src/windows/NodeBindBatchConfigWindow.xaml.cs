@@ -28,5 +28,33 @@ namespace ElriBex.windows {
         internal Button btn_preview;
         internal Button btn_save;
         private bool _contentLoaded;
+
+        public void InitializeComponent() {
+            if (_contentLoaded) {
+                return;
+            }
+            _contentLoaded = true;
+            System.Windows.Application.LoadComponent(this, new System.Uri("/ElriBex;component/windows/nodebindbatchconfigwindow.xaml", System.UriKind.Relative));
+        }
+
+        void IComponentConnector.Connect(int connectionId, object target) {
+            switch (connectionId) {
+                case 1: label_window_title = (IconLabel)target; break;
+                case 2: btn_window_close = (ImageButton)target; break;
+                case 3: grid = (ListView)target; break;
+                case 4: label_type = (Label)target; break;
+                case 5: label_node_count = (Label)target; break;
+                case 6: label_window_allot = (Label)target; break;
+                case 7: edit_sim_order = (TextBox)target; break;
+                case 8: edit_sim_allot = (TextBox)target; break;
+                case 9: btn_help_sim = (ImageButton)target; break;
+                case 10: radio_type_loop = (RadioButton)target; break;
+                case 11: radio_type_order = (RadioButton)target; break;
+                case 12: btn_help_allot = (ImageButton)target; break;
+                case 13: btn_preview = (Button)target; break;
+                case 14: btn_save = (Button)target; break;
+                default: _contentLoaded = true; break;
+            }
+        }
     }
 }

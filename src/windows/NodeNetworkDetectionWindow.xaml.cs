@@ -32,5 +32,34 @@ namespace ElriBex.windows {
         internal System.Windows.Controls.Label label_internet_ping;
         internal Button btn_submit;
         private bool _contentLoaded;
+
+        public void InitializeComponent() {
+            if (_contentLoaded) {
+                return;
+            }
+            _contentLoaded = true;
+            System.Windows.Application.LoadComponent(this, new System.Uri("/ElriBex;component/windows/nodenetworkdetectionwindow.xaml", System.UriKind.Relative));
+        }
+
+        void IComponentConnector.Connect(int connectionId, object target) {
+            switch (connectionId) {
+                case 1: label_window_title = (IconLabel)target; break;
+                case 2: btn_window_close = (ImageButton)target; break;
+                case 3: label_order = (Label)target; break;
+                case 4: label_number = (Label)target; break;
+                case 5: label_region = (Label)target; break;
+                case 6: label_ipaddress = (Label)target; break;
+                case 7: label_min = (Label)target; break;
+                case 8: label_avg = (Label)target; break;
+                case 9: label_lost = (Label)target; break;
+                case 10: label_state = (Label)target; break;
+                case 11: line_local = (Border)target; break;
+                case 12: label_local_ping = (System.Windows.Controls.Label)target; break;
+                case 13: line_internet = (Border)target; break;
+                case 14: label_internet_ping = (System.Windows.Controls.Label)target; break;
+                case 15: btn_submit = (Button)target; break;
+                default: _contentLoaded = true; break;
+            }
+        }
     }
 }

@@ -22,5 +22,28 @@ namespace ElriBex.windows {
         internal Button btn_close_process_tree;
         internal TreeView treeView_process;
         private bool _contentLoaded;
+
+        public void InitializeComponent() {
+            if (_contentLoaded) {
+                return;
+            }
+            _contentLoaded = true;
+            System.Windows.Application.LoadComponent(this, new System.Uri("/ElriBex;component/windows/nodeprocesswindow.xaml", System.UriKind.Relative));
+        }
+
+        void IComponentConnector.Connect(int connectionId, object target) {
+            switch (connectionId) {
+                case 1: label_window_title = (IconLabel)target; break;
+                case 2: btn_exit_process = (Button)target; break;
+                case 3: btn_look_process_tree = (Button)target; break;
+                case 4: btn_window_close = (ImageButton)target; break;
+                case 5: grid = (ListView)target; break;
+                case 6: panel_grid_is_empty = (System.Windows.Controls.Label)target; break;
+                case 7: panel_treeview = (Border)target; break;
+                case 8: btn_close_process_tree = (Button)target; break;
+                case 9: treeView_process = (TreeView)target; break;
+                default: _contentLoaded = true; break;
+            }
+        }
     }
 }

@@ -1,0 +1,6 @@
+namespace ElriBex.models
+{
+    public class LocalIpAddressData
+    {
+    }
+}
