@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Reflection;
 using System.Runtime.InteropServices;
 using System.Runtime.Serialization;
 
@@ -7,23 +8,23 @@ public partial class km
 {
 	private void bpn()
 	{
-		hh hhVar = bnk.baq();
-		hh hhVar2 = bnk.baq();
-		bnk.EC379304(E49A531B.bev(hhVar2, hhVar));
+		VmValue hhVar = bnk.Pop();
+		VmValue hhVar2 = bnk.Pop();
+		bnk.Push(E49A531B.bev(hhVar2, hhVar));
 	}
 
 	private void bpo()
 	{
-		hh item = bnk.baq();
-		hh hhVar = bnk.baq();
-		hh hhVar2 = hhVar;
-		hh item2 = item;
-		bnk.EC379304(A1A8D921.bmu(hhVar2, item2));
+		VmValue item = bnk.Pop();
+		VmValue hhVar = bnk.Pop();
+		VmValue hhVar2 = hhVar;
+		VmValue item2 = item;
+		bnk.Push(A1A8D921.bmu(hhVar2, item2));
 	}
 
 	private void bpp()
 	{
-		object obj = bnk.baq().D30EC201();
+		object obj = bnk.Pop().ToObject();
 		Exception ex = obj as Exception;
 		if (ex == null)
 		{
@@ -34,66 +35,66 @@ public partial class km
 
 	private void bpq()
 	{
-		hh hhVar = bnk.baq();
-		bnk.EC379304(ei.atg(hhVar));
+		VmValue hhVar = bnk.Pop();
+		bnk.Push(ei.atg(hhVar));
 	}
 
 	private void bpr()
 	{
-		hh value = bnk.baq();
-		hh o = bnk.baq();
-		bnk.EC379304(E49A531B.E602D80E(o, value));
+		VmValue value = bnk.Pop();
+		VmValue o = bnk.Pop();
+		bnk.Push(E49A531B.E602D80E(o, value));
 	}
 
 	private void bps()
 	{
-		hh hhVar = bnk.baq();
-		hh o = bnk.baq();
-		hh value2 = o;
-		hh hhVar3 = hhVar;
-		bnk.EC379304(bh.DF203AB2(value2, hhVar3));
+		VmValue hhVar = bnk.Pop();
+		VmValue o = bnk.Pop();
+		VmValue value2 = o;
+		VmValue hhVar3 = hhVar;
+		bnk.Push(Int32Value.DF203AB2(value2, hhVar3));
 	}
 
 	private void BE841B23()
 	{
-		hh hhVar = bnk.baq();
-		int item = hhVar.nz();
-		hh value = hhVar.BCBEC980(item);
-		bnk.EC379304(value);
+		VmValue hhVar = bnk.Pop();
+		Type item = hhVar.GetClrType();
+		VmValue value = hhVar.BCBEC980(item);
+		bnk.Push(value);
 	}
 
 	private void bpt()
 	{
-		hh first = bnk.baq();
-		hh second = bnk.baq();
-		bnk.EC379304(bh.zl(second, first));
+		VmValue first = bnk.Pop();
+		VmValue second = bnk.Pop();
+		bnk.Push(Int32Value.zl(second, first));
 	}
 
 	private void bpu()
 	{
-		hh hhVar = bnk.baq();
-		hh a = bnk.baq();
-		bnk.EC379304(bh.A008FC1E(a, hhVar));
+		VmValue hhVar = bnk.Pop();
+		VmValue a = bnk.Pop();
+		bnk.Push(Int32Value.A008FC1E(a, hhVar));
 	}
 
 	private void bpv()
 	{
-		hh a = bnk.baq();
-		hh item = bnk.baq();
-		bnk.EC379304(E49A531B.bfa(item, a));
+		VmValue a = bnk.Pop();
+		VmValue item = bnk.Pop();
+		bnk.Push(E49A531B.bfa(item, a));
 	}
 
 	private void E114CEA1()
 	{
-		hh item = bnk.baq();
-		hh hhVar = item;
-		bnk.EC379304(hh.bbw(hhVar));
+		VmValue item = bnk.Pop();
+		VmValue hhVar = item;
+		bnk.Push(VmValue.bbw(hhVar));
 	}
 
 	public object bpw(object[] arguments, int startPosition)
 	{
 		bnn.A42C1A06(startPosition);
-		bnk.EC379304(new CE349F92(arguments));
+		bnk.Push(new CE349F92(arguments));
 		try
 		{
 			while (true)
@@ -116,7 +117,7 @@ public partial class km
 					boe();
 				}
 			}
-			object result = bnk.baq().D30EC201();
+			object result = bnk.Pop().ToObject();
 			return result;
 		}
 		finally
@@ -140,72 +141,72 @@ public partial class km
 
 	private void bpx()
 	{
-		Array array = bnk.baq().D30EC201() as Array;
+		Array array = bnk.Pop().ToObject() as Array;
 		if (array == null)
 		{
 			throw new ArgumentException();
 		}
 		int length = array.Length;
-		bnk.EC379304(new bh(length));
+		bnk.Push(new Int32Value(length));
 	}
 
 	private void bpy()
 	{
-		hh hhVar = bnk.baq();
-		hh v = hhVar;
-		bnk.EC379304(A1A8D921.D9BDF71C(v));
+		VmValue hhVar = bnk.Pop();
+		VmValue v = hhVar;
+		bnk.Push(A1A8D921.D9BDF71C(v));
 	}
 
 	private void bpz()
 	{
-		hh item = bnk.baq();
-		hh left = item;
-		hh item2 = bnk.baq();
-		hh right = item2;
-		bnk.EC379304(kk.bng(right, left));
+		VmValue item = bnk.Pop();
+		VmValue left = item;
+		VmValue item2 = bnk.Pop();
+		VmValue right = item2;
+		bnk.Push(kk.bng(right, left));
 	}
 
 	private void bqa()
 	{
-		hh item = bnk.baq();
-		hh right = item;
-		hh item2 = bnk.baq();
-		hh left = item2;
-		bnk.EC379304(kk.bnh(left, right));
+		VmValue item = bnk.Pop();
+		VmValue right = item;
+		VmValue item2 = bnk.Pop();
+		VmValue left = item2;
+		bnk.Push(kk.bnh(left, right));
 	}
 
 	private void C300BFB4()
 	{
-		hh hhVar = bnk.baq();
-		hh value = hhVar;
-		bnk.EC379304(A1A8D921.B3299BA5(value));
+		VmValue hhVar = bnk.Pop();
+		VmValue value = hhVar;
+		bnk.Push(A1A8D921.B3299BA5(value));
 	}
 
 	private void bqb()
 	{
-		hh item = bnk.baq();
-		hh item2 = item;
-		hh hhVar = bnk.baq();
-		hh left = hhVar;
-		hh right = item2;
-		bnk.EC379304(kk.bnc(left, right));
+		VmValue item = bnk.Pop();
+		VmValue item2 = item;
+		VmValue hhVar = bnk.Pop();
+		VmValue left = hhVar;
+		VmValue right = item2;
+		bnk.Push(kk.bnc(left, right));
 	}
 
 	private void bqc()
 	{
-		hh item = bnk.baq();
-		hh hhVar = bnk.baq();
-		hh left = hhVar;
-		hh right = item;
-		hh value = A1A8D921.bmt(left, right);
-		bnk.EC379304(value);
+		VmValue item = bnk.Pop();
+		VmValue hhVar = bnk.Pop();
+		VmValue left = hhVar;
+		VmValue right = item;
+		VmValue value = A1A8D921.bmt(left, right);
+		bnk.Push(value);
 	}
 
 	private void bqd()
 	{
 		object context = boa(bnn.bmk());
 		CE349F92 value = new CE349F92(context);
-		bnk.EC379304(value);
+		bnk.Push(value);
 	}
 
 	private void bqe()
@@ -223,7 +224,7 @@ public partial class km
 	{
 		int typeIndex = bnn.bmk();
 		Type reflectionType = bpa(typeIndex);
-		hh value = bnk.baq();
+		VmValue value = bnk.Pop();
 		object value2 = null;
 		if (reflectionType.IsValueType)
 		{
@@ -233,79 +234,158 @@ public partial class km
 				value2 = FormatterServices.GetUninitializedObject(reflectionType);
 			}
 		}
-		value.nt(value2);
+		value.SetValue(value2);
 	}
 
 	private void bqf()
 	{
-		hh item = bnk.baq();
-		hh item2 = item;
-		bnk.EC379304(kk.bnf(item2));
+		VmValue item = bnk.Pop();
+		VmValue item2 = item;
+		bnk.Push(kk.bnf(item2));
 	}
 
-	private abstract class C2112CA5 : hh
+	private readonly cq bnn;
+
+	private readonly VmStack bnk;
+
+	private readonly object[] tokens;
+
+	private readonly List<IntPtr> CA3BB4A0;
+
+	private readonly Action[] BB91D4AE;
+
+	private Exception bnm;
+
+	private ExceptionBlock FDA8D185;
+
+	public km(byte[] code, object[] tokens)
 	{
-		protected C2112CA5()
+		bnn = new cq(code);
+		bnk = new VmStack();
+		this.tokens = tokens;
+		CA3BB4A0 = new List<IntPtr>();
+		BB91D4AE = new Action[]
+		{
+			bpn, bpo, bpp, bpq, bpr, bps, BE841B23, bpt, bpu, bpv, E114CEA1, bpx,
+			bpy, bpz, bqa, C300BFB4, bqb, bqc, bqd, bqe, CFA4FDA1, bqf
+		};
+	}
+
+	private object boa(int index)
+	{
+		return tokens[index];
+	}
+
+	private Type bpa(int index)
+	{
+		return tokens[index] as Type;
+	}
+
+	private void boe()
+	{
+		ExceptionBlock block = null;
+		int position = bnn.GetPosition();
+		foreach (ExceptionBlock item in bnn.blocks)
+		{
+			if (item == FDA8D185)
+			{
+				break;
+			}
+			bool around = FDA8D185 == null
+				? item.GetStart() < position && position <= item.GetEnd()
+				: item.GetStart() <= FDA8D185.GetStart() && FDA8D185.GetEnd() <= item.GetEnd();
+			if (around && item.GetHandlers().Count != 0)
+			{
+				block = item;
+			}
+		}
+		if (block == null)
+		{
+			throw bnm;
+		}
+		HandlerClause handler = block.GetHandlers()[0];
+		if (handler.anq() == 0)
+		{
+			bnk.Reset();
+			bnk.Push(new CE349F92(bnm));
+			bnm = null;
+			FDA8D185 = null;
+		}
+		else
+		{
+			FDA8D185 = block;
+		}
+		bnn.A42C1A06(handler.anr());
+	}
+
+	private abstract class VmObject : VmValue
+	{
+		protected VmObject()
 		{
 		}
 
-		public override C2112CA5 lo()
+		public override VmObject ToStackValue()
 		{
 			return this;
 		}
 	}
 
-	private sealed partial class u : C2112CA5
+	private sealed partial class Int64Value : VmObject
 	{
 		private long nl;
 
-		public override float nm()
+		public Int64Value(long value)
+		{
+			nl = value;
+		}
+
+		public override float ToSingle()
 		{
 			return nl;
 		}
 
-		public override bool C31EDD38()
+		public override bool ToBoolean()
 		{
 			return nl != 0L;
 		}
 
-		public static hh BE1D1C33(hh value)
+		public static VmValue BE1D1C33(VmValue value)
 		{
-			return new u((long)value.CFB04110());
+			return new Int64Value((long)value.ToUInt64());
 		}
 
-		public static hh nn(hh left, hh right)
+		public static VmValue nn(VmValue left, VmValue right)
 		{
-			if ((right.bbx() & 1) != 0)
+			if ((right.GetFlags() & 1) != 0)
 			{
-				ulong dividend = left.CFB04110();
-				ulong divisor = right.CFB04110();
-				return new u((long)(dividend % divisor));
+				ulong dividend = left.ToUInt64();
+				ulong divisor = right.ToUInt64();
+				return new Int64Value((long)(dividend % divisor));
 			}
-			long signedDividend = left.oc();
-			long signedDivisor = right.oc();
-			return new u(signedDividend % signedDivisor);
+			long signedDividend = left.ToInt64();
+			long signedDivisor = right.ToInt64();
+			return new Int64Value(signedDividend % signedDivisor);
 		}
 
-		public static hh no(hh left, hh right)
+		public static VmValue no(VmValue left, VmValue right)
 		{
-			if ((right.bbx() & 1) != 0)
+			if ((right.GetFlags() & 1) != 0)
 			{
-				ulong dividend = left.CFB04110();
-				ulong divisor = right.CFB04110();
-				return new u((long)(dividend / divisor));
+				ulong dividend = left.ToUInt64();
+				ulong divisor = right.ToUInt64();
+				return new Int64Value((long)(dividend / divisor));
 			}
-			long signedDividend = left.oc();
-			long signedDivisor = right.oc();
-			return new u(signedDividend / signedDivisor);
+			long signedDividend = left.ToInt64();
+			long signedDivisor = right.ToInt64();
+			return new Int64Value(signedDividend / signedDivisor);
 		}
 
-		public static hh A01ECC8F(hh left, hh right)
+		public static VmValue A01ECC8F(VmValue left, VmValue right)
 		{
-			ulong a = left.CFB04110();
-			ulong b = right.CFB04110();
+			ulong a = left.ToUInt64();
+			ulong b = right.ToUInt64();
 			ulong sum = a + b;
-			u result = new u((long)sum);
+			Int64Value result = new Int64Value((long)sum);
 			int flags = 0;
 			if ((((a ^ sum) & (b ^ sum)) & 0x80000000UL) != 0UL)
 			{
@@ -315,42 +395,42 @@ public partial class km
 			{
 				flags |= 64;
 			}
-			result.D09FA016(flags);
+			result.SetFlags(flags);
 			return result;
 		}
 
-		public static hh np(hh value, hh shift)
+		public static VmValue np(VmValue value, VmValue shift)
 		{
-			long number = value.oc();
-			int count = shift.B6248B0B();
-			return new u(number << (count & 63));
+			long number = value.ToInt64();
+			int count = shift.ToInt32();
+			return new Int64Value(number << (count & 63));
 		}
 
-		public override short nq()
+		public override short ToInt16()
 		{
 			return (short)nl;
 		}
 
-		public override object D30EC201()
+		public override object ToObject()
 		{
 			return nl;
 		}
 
-		public override UIntPtr FBB95EB0()
+		public override UIntPtr ToUIntPtr()
 		{
 			long value = UIntPtr.Size == 4 ? (uint)nl : nl;
 			return new UIntPtr((ulong)value);
 		}
 
-		public override ulong CFB04110()
+		public override ulong ToUInt64()
 		{
 			return (ulong)nl;
 		}
 
-		public static hh nr(hh left, hh right)
+		public static VmValue nr(VmValue left, VmValue right)
 		{
-			ulong value = ~left.CFB04110() & ~right.CFB04110();
-			u result = new u((long)value);
+			ulong value = ~left.ToUInt64() & ~right.ToUInt64();
+			Int64Value result = new Int64Value((long)value);
 			int flags = 0;
 			if (value == 0UL)
 			{
@@ -360,38 +440,38 @@ public partial class km
 			{
 				flags |= 4;
 			}
-			result.D09FA016(flags);
+			result.SetFlags(flags);
 			return result;
 		}
 
-		public override IntPtr ns()
+		public override IntPtr ToIntPtr()
 		{
 			long value = IntPtr.Size == 4 ? (int)nl : nl;
 			return new IntPtr(value);
 		}
 
-		public override byte D3827C36()
+		public override byte ToByte()
 		{
 			return (byte)nl;
 		}
 
-		public override double E19FB6A0()
+		public override double ToDouble()
 		{
 			return nl;
 		}
 
-		public override void nt(object value)
+		public override void SetValue(object value)
 		{
 			nl = Convert.ToInt64(value);
 		}
 
-		public static hh nu(hh left, hh right)
+		public static VmValue nu(VmValue left, VmValue right)
 		{
 			int flags = 0;
-			if ((right.bbx() & 1) != 0)
+			if ((right.GetFlags() & 1) != 0)
 			{
-				ulong a = left.CFB04110();
-				ulong b = right.CFB04110();
+				ulong a = left.ToUInt64();
+				ulong b = right.ToUInt64();
 				if (a == b)
 				{
 					flags |= 8;
@@ -403,8 +483,8 @@ public partial class km
 			}
 			else
 			{
-				long a = left.oc();
-				long b = right.oc();
+				long a = left.ToInt64();
+				long b = right.ToInt64();
 				if (a == b)
 				{
 					flags |= 8;
@@ -414,23 +494,23 @@ public partial class km
 					flags |= 4;
 				}
 			}
-			return new bh(flags);
+			return new Int32Value(flags);
 		}
 
-		public override sbyte nv()
+		public override sbyte ToSByte()
 		{
 			return (sbyte)nl;
 		}
 
-		public override int B6248B0B()
+		public override int ToInt32()
 		{
 			return (int)nl;
 		}
 
-		public static hh AC09FC3D(hh left, hh right)
+		public static VmValue AC09FC3D(VmValue left, VmValue right)
 		{
-			ulong value = ~left.CFB04110() | ~right.CFB04110();
-			u result = new u((long)value);
+			ulong value = ~left.ToUInt64() | ~right.ToUInt64();
+			Int64Value result = new Int64Value((long)value);
 			int flags = 0;
 			if (value == 0UL)
 			{
@@ -440,28 +520,292 @@ public partial class km
 			{
 				flags |= 4;
 			}
-			result.D09FA016(flags);
+			result.SetFlags(flags);
 			return result;
 		}
 
-		public override hh nw()
+		public override VmValue Clone()
 		{
-			u copy = new u(nl);
-			copy.D09FA016(bbx());
+			Int64Value copy = new Int64Value(nl);
+			copy.SetFlags(GetFlags());
 			return copy;
 		}
 
-		public static hh nx(hh value, hh shift)
+		public static VmValue nx(VmValue value, VmValue shift)
 		{
-			if ((shift.bbx() & 1) != 0)
+			if ((shift.GetFlags() & 1) != 0)
 			{
-				ulong number = value.CFB04110();
-				int count = shift.B6248B0B();
-				return new u((long)(number >> (count & 63)));
+				ulong number = value.ToUInt64();
+				int count = shift.ToInt32();
+				return new Int64Value((long)(number >> (count & 63)));
 			}
-			long signedNumber = value.oc();
-			int signedCount = shift.B6248B0B();
-			return new u(signedNumber >> (signedCount & 63));
+			long signedNumber = value.ToInt64();
+			int signedCount = shift.ToInt32();
+			return new Int64Value(signedNumber >> (signedCount & 63));
+		}
+	}
+
+	private abstract class VmValue
+	{
+		private int flags;
+
+		public int GetFlags()
+		{
+			return flags;
+		}
+
+		public void SetFlags(int value)
+		{
+			flags = value;
+		}
+
+		public abstract VmValue Clone();
+
+		public abstract object ToObject();
+
+		public abstract VmObject ToStackValue();
+
+		public virtual bool C7851E0C()
+		{
+			return false;
+		}
+
+		public virtual Type GetClrType()
+		{
+			return ToObject().GetType();
+		}
+
+		public virtual object GetFieldValue(FieldInfo field)
+		{
+			return field.GetValue(ToObject());
+		}
+
+		public virtual void SetValue(object value)
+		{
+			throw new InvalidOperationException();
+		}
+
+		public virtual long ToInt64()
+		{
+			return Convert.ToInt64(ToObject());
+		}
+
+		public virtual ulong ToUInt64()
+		{
+			return (ulong)ToInt64();
+		}
+
+		public virtual int ToInt32()
+		{
+			return (int)ToInt64();
+		}
+
+		public virtual uint ToUInt32()
+		{
+			return (uint)ToInt64();
+		}
+
+		public virtual short ToInt16()
+		{
+			return (short)ToInt64();
+		}
+
+		public virtual ushort ToUInt16()
+		{
+			return (ushort)ToInt64();
+		}
+
+		public virtual sbyte ToSByte()
+		{
+			return (sbyte)ToInt64();
+		}
+
+		public virtual byte ToByte()
+		{
+			return (byte)ToInt64();
+		}
+
+		public virtual char ToChar()
+		{
+			return (char)ToInt64();
+		}
+
+		public virtual bool ToBoolean()
+		{
+			return Convert.ToBoolean(ToObject());
+		}
+
+		public virtual float ToSingle()
+		{
+			return Convert.ToSingle(ToObject());
+		}
+
+		public virtual double ToDouble()
+		{
+			return Convert.ToDouble(ToObject());
+		}
+
+		public virtual IntPtr ToIntPtr()
+		{
+			return new IntPtr(ToInt64());
+		}
+
+		public virtual UIntPtr ToUIntPtr()
+		{
+			return new UIntPtr(ToUInt64());
+		}
+
+		public VmValue BCBEC980(Type type)
+		{
+			object value = ToObject();
+			if (type == typeof(int))
+			{
+				return new Int32Value((int)value);
+			}
+			if (type == typeof(long))
+			{
+				return new Int64Value((long)value);
+			}
+			if (type == typeof(sbyte))
+			{
+				return new BB288191((sbyte)value);
+			}
+			if (type == typeof(char))
+			{
+				return new CharValue((char)value);
+			}
+			if (type == typeof(ushort))
+			{
+				return new UInt16Value((ushort)value);
+			}
+			if (type == typeof(ulong))
+			{
+				return new UInt64Value((ulong)value);
+			}
+			if (type == typeof(bool))
+			{
+				return new BooleanValue((bool)value);
+			}
+			if (type.IsValueType)
+			{
+				return new cz(value);
+			}
+			return new CE349F92(value);
+		}
+
+		// to int8
+		public static VmValue bbw(VmValue value)
+		{
+			return BB288191.aer(value);
+		}
+	}
+
+	private sealed class CE349F92 : VmObject
+	{
+		private object value;
+
+		public CE349F92(object value)
+		{
+			this.value = value;
+		}
+
+		public override object ToObject()
+		{
+			return value;
+		}
+
+		public override void SetValue(object value)
+		{
+			this.value = value;
+		}
+
+		public override VmValue Clone()
+		{
+			return new CE349F92(value);
+		}
+	}
+
+	private static class kk
+	{
+		// add
+		public static VmValue bnc(VmValue left, VmValue right)
+		{
+			return left is Int64Value || right is Int64Value ? Int64Value.A01ECC8F(left, right) : Int32Value.zm(left, right);
+		}
+
+		// compare
+		public static VmValue bng(VmValue left, VmValue right)
+		{
+			return left is Int64Value || right is Int64Value ? Int64Value.nu(left, right) : Int32Value.zn(left, right);
+		}
+
+		// multiply
+		public static VmValue bnh(VmValue left, VmValue right)
+		{
+			return Int32Value.zo(left, right);
+		}
+
+		// to int32
+		public static VmValue bnf(VmValue value)
+		{
+			return Int32Value.zp(value);
+		}
+	}
+
+	private static class E49A531B
+	{
+		// divide
+		public static VmValue bev(VmValue left, VmValue right)
+		{
+			return left is Int64Value || right is Int64Value ? Int64Value.no(left, right) : Int32Value.DF203AB2(left, right);
+		}
+
+		// remainder
+		public static VmValue E602D80E(VmValue left, VmValue right)
+		{
+			return Int64Value.nn(left, right);
+		}
+
+		// shift left
+		public static VmValue bfa(VmValue value, VmValue shift)
+		{
+			return Int64Value.np(value, shift);
+		}
+	}
+
+	private static class A1A8D921
+	{
+		// shift right
+		public static VmValue bmt(VmValue value, VmValue shift)
+		{
+			return Int64Value.nx(value, shift);
+		}
+
+		// not-or
+		public static VmValue bmu(VmValue left, VmValue right)
+		{
+			return left is Int64Value || right is Int64Value ? Int64Value.nr(left, right) : Int32Value.zl(left, right);
+		}
+
+		// to uint16
+		public static VmValue B3299BA5(VmValue value)
+		{
+			return UInt16Value.ConvertToUInt16(value);
+		}
+
+		// to uint64
+		public static VmValue D9BDF71C(VmValue value)
+		{
+			return UInt64Value.ConvertToUInt64(value);
+		}
+	}
+
+	private static class ei
+	{
+		// to int64
+		public static VmValue atg(VmValue value)
+		{
+			return Int64Value.BE1D1C33(value);
 		}
 	}
 }

@@ -1,14 +1,17 @@
 using System;
+using System.Collections.Generic;
 using System.Reflection;
 
 public partial class km
 {
-	private sealed partial class bh : C2112CA5
+	private sealed partial class Int32Value : VmObject
 	{
-		public static hh zl(hh left, hh right)
+		private int zi;
+
+		public static VmValue zl(VmValue left, VmValue right)
 		{
-			uint value = ~left.ob() & ~right.ob();
-			bh result = new bh((int)value);
+			uint value = ~left.ToUInt32() & ~right.ToUInt32();
+			Int32Value result = new Int32Value((int)value);
 			int flags = 0;
 			if (value == 0)
 			{
@@ -18,47 +21,47 @@ public partial class km
 			{
 				flags |= 4;
 			}
-			result.D09FA016(flags);
+			result.SetFlags(flags);
 			return result;
 		}
 
-		public override ulong CFB04110()
+		public override ulong ToUInt64()
 		{
 			return (ulong)(uint)((long)zi);
 		}
 
-		public override float nm()
+		public override float ToSingle()
 		{
-			bh bh = this;
+			Int32Value bh = this;
 			int num = bh.zi;
 			return num;
 		}
 
-		public override hh nw()
+		public override VmValue Clone()
 		{
-			bh bh = new bh(zi);
-			bh.D09FA016(bbx());
+			Int32Value bh = new Int32Value(zi);
+			bh.SetFlags(GetFlags());
 			return bh;
 		}
 
-		public override uint ob()
+		public override uint ToUInt32()
 		{
-			bh bh = this;
+			Int32Value bh = this;
 			return (uint)bh.zi;
 		}
 
-		public override int B6248B0B()
+		public override int ToInt32()
 		{
-			bh bh = this;
+			Int32Value bh = this;
 			return bh.zi;
 		}
 
-		public static hh zm(hh left, hh right)
+		public static VmValue zm(VmValue left, VmValue right)
 		{
-			uint value = left.ob();
-			uint value2 = right.ob();
+			uint value = left.ToUInt32();
+			uint value2 = right.ToUInt32();
 			uint num2 = value + value2;
-			bh result = new bh((int)num2);
+			Int32Value result = new Int32Value((int)num2);
 			int flags = 0;
 			if (((value ^ num2) & (value2 ^ num2) & 0x80000000u) != 0)
 			{
@@ -68,17 +71,17 @@ public partial class km
 			{
 				flags |= 0x40;
 			}
-			result.D09FA016(flags);
+			result.SetFlags(flags);
 			return result;
 		}
 
-		public static hh zn(hh left, hh right)
+		public static VmValue zn(VmValue left, VmValue right)
 		{
 			int num = 0;
-			if ((right.bbx() & 1) != 0)
+			if ((right.GetFlags() & 1) != 0)
 			{
-				uint num4 = left.ob();
-				uint num6 = right.ob();
+				uint num4 = left.ToUInt32();
+				uint num6 = right.ToUInt32();
 				if (num4 == num6)
 				{
 					num |= 8;
@@ -90,8 +93,8 @@ public partial class km
 			}
 			else
 			{
-				int num14 = left.B6248B0B();
-				int num2 = right.B6248B0B();
+				int num14 = left.ToInt32();
+				int num2 = right.ToInt32();
 				if (num14 == num2)
 				{
 					num |= 8;
@@ -101,16 +104,16 @@ public partial class km
 					num |= 4;
 				}
 			}
-			return new bh(num);
+			return new Int32Value(num);
 		}
 
-		public static hh zo(hh left, hh right)
+		public static VmValue zo(VmValue left, VmValue right)
 		{
-			uint value = left.ob();
-			uint num2 = right.ob();
+			uint value = left.ToUInt32();
+			uint num2 = right.ToUInt32();
 			ulong num3 = value * num2;
 			uint num5 = (uint)num3;
-			bh bh = new bh((int)num5);
+			Int32Value bh = new Int32Value((int)num5);
 			int flags = 0;
 			if (((value ^ num5) & (num2 ^ num5) & 0x80000000u) != 0)
 			{
@@ -120,7 +123,7 @@ public partial class km
 			{
 				flags |= 0x40;
 			}
-			if ((right.bbx() & 1) != 0)
+			if ((right.GetFlags() & 1) != 0)
 			{
 				if ((num3 & 0xFFFFFFFFuL) != 0)
 				{
@@ -135,34 +138,34 @@ public partial class km
 					flags |= 2;
 				}
 			}
-			bh.D09FA016(flags);
+			bh.SetFlags(flags);
 			return bh;
 		}
 
-		public static hh DF203AB2(hh left, hh right)
+		public static VmValue DF203AB2(VmValue left, VmValue right)
 		{
-			if ((right.bbx() & 1) != 0)
+			if ((right.GetFlags() & 1) != 0)
 			{
-				uint value = left.ob();
-				uint num3 = right.ob();
-				return new bh((int)(value / num3));
+				uint value = left.ToUInt32();
+				uint num3 = right.ToUInt32();
+				return new Int32Value((int)(value / num3));
 			}
-			int num4 = left.B6248B0B();
-			int num5 = right.B6248B0B();
-			return new bh(num4 / num5);
+			int num4 = left.ToInt32();
+			int num5 = right.ToInt32();
+			return new Int32Value(num4 / num5);
 		}
 
-		public override char oa()
+		public override char ToChar()
 		{
-			bh bh = this;
+			Int32Value bh = this;
 			int zi = bh.zi;
 			return (char)zi;
 		}
 
-		public static hh A008FC1E(hh left, hh right)
+		public static VmValue A008FC1E(VmValue left, VmValue right)
 		{
-			uint num3 = ~left.ob() | ~right.ob();
-			bh bh = new bh((int)num3);
+			uint num3 = ~left.ToUInt32() | ~right.ToUInt32();
+			Int32Value bh = new Int32Value((int)num3);
 			int num4 = 0;
 			if (num3 == 0)
 			{
@@ -172,152 +175,157 @@ public partial class km
 			{
 				num4 |= 4;
 			}
-			bh.D09FA016(num4);
+			bh.SetFlags(num4);
 			return bh;
 		}
 
-		public override void nt(object value)
+		public override void SetValue(object value)
 		{
-			bh bh = this;
+			Int32Value bh = this;
 			object obj = value;
 			bh.zi = Convert.ToInt32(obj);
 		}
 
-		public override double E19FB6A0()
+		public override double ToDouble()
 		{
-			bh bh = this;
+			Int32Value bh = this;
 			return bh.zi;
 		}
 
-		public static hh zp(hh source)
+		public static VmValue zp(VmValue source)
 		{
-			ulong value = source.CFB04110();
+			ulong value = source.ToUInt64();
 			int flags = 0;
 			if (value > int.MaxValue)
 			{
 				flags |= 2;
 			}
-			hh result = new bh((int)value);
-			result.D09FA016(flags);
+			VmValue result = new Int32Value((int)value);
+			result.SetFlags(flags);
 			return result;
 		}
 
-		public override bool C31EDD38()
+		public override bool ToBoolean()
 		{
 			int zi = this.zi;
 			return zi != 0;
 		}
 
-		public override object D30EC201()
+		public override object ToObject()
 		{
 			int zi = this.zi;
 			return zi;
 		}
 
-		public override ushort E13D9D2B()
+		public override ushort ToUInt16()
 		{
 			return (ushort)zi;
 		}
 
-		public override sbyte nv()
+		public override sbyte ToSByte()
 		{
 			return (sbyte)zi;
 		}
 
-		public override IntPtr ns()
+		public override IntPtr ToIntPtr()
 		{
-			bh bh = this;
+			Int32Value bh = this;
 			return new IntPtr(bh.zi);
 		}
 
-		public bh(int value)
+		public Int32Value(int value)
 		{
 			zi = value;
 		}
 	}
 
-	private sealed partial class BB288191 : hh
+	private sealed partial class BB288191 : VmValue
 	{
 		private sbyte aeq;
 
-		public override hh nw()
+		public BB288191(sbyte value)
+		{
+			aeq = value;
+		}
+
+		public override VmValue Clone()
 		{
 			return new BB288191(aeq);
 		}
 
-		public override sbyte nv()
+		public override sbyte ToSByte()
 		{
 			BB288191 bB288191 = this;
 			return bB288191.aeq;
 		}
 
-		public override int B6248B0B()
+		public override int ToInt32()
 		{
 			BB288191 bB288191 = this;
 			return bB288191.aeq;
 		}
 
-		public override object D30EC201()
+		public override object ToObject()
 		{
 			return aeq;
 		}
 
-		public override uint ob()
+		public override uint ToUInt32()
 		{
 			BB288191 bB288191 = this;
 			return (uint)bB288191.aeq;
 		}
 
-		public static hh aer(hh source)
+		public static VmValue aer(VmValue source)
 		{
-			ulong value = source.CFB04110();
+			ulong value = source.ToUInt64();
 			int num = 0;
 			if (value > 127)
 			{
 				num |= 2;
 			}
-			hh result = new bh((sbyte)value);
-			result.D09FA016(num);
+			VmValue result = new Int32Value((sbyte)value);
+			result.SetFlags(num);
 			return result;
 		}
 
-		public override C2112CA5 lo()
+		public override VmObject ToStackValue()
 		{
-			return new bh(B6248B0B());
+			return new Int32Value(ToInt32());
 		}
 
-		public override byte D3827C36()
+		public override byte ToByte()
 		{
 			BB288191 bB288191 = this;
 			sbyte b = bB288191.aeq;
 			return (byte)b;
 		}
 
-		public override void nt(object value)
+		public override void SetValue(object value)
 		{
 			BB288191 bB288191 = this;
 			bB288191.aeq = Convert.ToSByte(value);
 		}
 
-		public override Type nz()
+		public override Type GetClrType()
 		{
 			return typeof(sbyte);
 		}
 
-		public override short nq()
+		public override short ToInt16()
 		{
 			return aeq;
 		}
 
-		public override ushort E13D9D2B()
+		public override ushort ToUInt16()
 		{
 			return (ushort)aeq;
 		}
 	}
 
-	private abstract class B017AC9E : C2112CA5
+	private abstract class ReferenceValue : VmObject
 	{
-		protected B017AC9E()
+		protected ReferenceValue()
 		{
 		}
 
@@ -327,15 +335,22 @@ public partial class km
 		}
 	}
 
-	private sealed class C428B111
+	private sealed class HandlerClause
 	{
 		private int firstValue;
 		private int secondValue;
 		private byte code;
 
+		public HandlerClause(byte kind, int start, int end)
+		{
+			code = kind;
+			firstValue = start;
+			secondValue = end;
+		}
+
 		public int anp()
 		{
-			C428B111 c428B111 = this;
+			HandlerClause c428B111 = this;
 			return c428B111.secondValue;
 		}
 
@@ -346,7 +361,7 @@ public partial class km
 
 		public int anr()
 		{
-			C428B111 c428B111 = this;
+			HandlerClause c428B111 = this;
 			return c428B111.firstValue;
 		}
 	}
@@ -396,6 +411,66 @@ public partial class km
 
 		private byte[] data;
 
+		internal readonly List<ExceptionBlock> blocks = new List<ExceptionBlock>();
+
+		public cq(byte[] code)
+		{
+			data = code;
+			uint count = apb();
+			for (uint i = 0; i < count; i++)
+			{
+				ExceptionBlock block = new ExceptionBlock((int)apb(), (int)apb());
+				uint handlers = apb();
+				for (uint j = 0; j < handlers; j++)
+				{
+					block.AddHandler(AB33DF1D(), (int)apb(), (int)apb());
+				}
+				blocks.Add(block);
+			}
+			blocks.Sort((a, b) => a.CompareTo(b));
+		}
+
+		public int GetPosition()
+		{
+			return position;
+		}
+
+		public void A42C1A06(int value)
+		{
+			position = value;
+		}
+
+		public byte bmn()
+		{
+			return AB33DF1D();
+		}
+
+		public int bmk()
+		{
+			return (int)apb();
+		}
+
+		public int azl()
+		{
+			return data.Length - position;
+		}
+
+		public void bmp()
+		{
+			int end = data.Length;
+			foreach (ExceptionBlock block in blocks)
+			{
+				foreach (HandlerClause handler in block.GetHandlers())
+				{
+					if (handler.anr() < position && position <= handler.anp() && handler.anp() < end)
+					{
+						end = handler.anp();
+					}
+				}
+			}
+			position = end;
+		}
+
 		public byte AB33DF1D()
 		{
 			byte[] array = data;
@@ -427,11 +502,16 @@ public partial class km
 		}
 	}
 
-	private sealed partial class cz : C2112CA5
+	private sealed partial class cz : VmObject
 	{
 		private object A41D7807;
 
-		public override hh nw()
+		public cz(object value)
+		{
+			A41D7807 = value;
+		}
+
+		public override VmValue Clone()
 		{
 			object obj = null;
 			if (A41D7807 != null)
@@ -449,18 +529,18 @@ public partial class km
 			return new cz(obj);
 		}
 
-		public override object D30EC201()
+		public override object ToObject()
 		{
 			cz cz = this;
 			return cz.A41D7807;
 		}
 
-		public override Type nz()
+		public override Type GetClrType()
 		{
 			return typeof(ValueType);
 		}
 
-		public override void nt(object value)
+		public override void SetValue(object value)
 		{
 			if (value != null && !(value is ValueType))
 			{
@@ -470,49 +550,60 @@ public partial class km
 		}
 	}
 
-	private sealed partial class dd : B017AC9E
+	private sealed partial class dd : ReferenceValue
 	{
-		private hh aqe;
+		private VmValue aqe;
 
-		private hh aqf;
+		private VmValue aqf;
 
-		public override Type nz()
+		public dd(VmValue first, VmValue second)
 		{
-			return aqf.nz();
+			aqf = first;
+			aqe = second;
 		}
 
-		public override void nt(object value)
+		public override Type GetClrType()
 		{
-			aqf.nt(value);
-			object obj2 = aqf.D30EC201();
-			aqe.nt(obj2);
+			return aqf.GetClrType();
 		}
 
-		public override object D30EC201()
+		public override void SetValue(object value)
 		{
-			return aqf.D30EC201();
+			aqf.SetValue(value);
+			object obj2 = aqf.ToObject();
+			aqe.SetValue(obj2);
 		}
 
-		public override hh nw()
+		public override object ToObject()
+		{
+			return aqf.ToObject();
+		}
+
+		public override VmValue Clone()
 		{
 			dd dA0F18EB = this;
-			hh hh = dA0F18EB.aqf;
+			VmValue hh = dA0F18EB.aqf;
 			dd obj = this;
 			return new dd(hh, obj.aqe);
 		}
 	}
 
-	private sealed partial class F6BA2E0D : hh
+	private sealed partial class CharValue : VmValue
 	{
 		private char ari;
 
-		public override ushort E13D9D2B()
+		public CharValue(char value)
 		{
-			F6BA2E0D f6BA2E0D = this;
+			ari = value;
+		}
+
+		public override ushort ToUInt16()
+		{
+			CharValue f6BA2E0D = this;
 			return f6BA2E0D.ari;
 		}
 
-		public override int B6248B0B()
+		public override int ToInt32()
 		{
 			return ari;
 		}

@@ -8,7 +8,7 @@ using System.Threading;
 using System.Windows.Forms;
 using Newtonsoft.Json;
 
-public partial class VirtualMachine
+public partial class km
 {
     private sealed partial class CharValue : VmValue
     {
@@ -58,6 +58,12 @@ public partial class VirtualMachine
         private Type targetType;
 
         private nint address;
+
+        public PointerValue(nint address, Type targetType)
+        {
+            this.address = address;
+            this.targetType = targetType;
+        }
 
         public override sbyte ToSByte()
         {
@@ -252,6 +258,11 @@ public partial class VirtualMachine
     {
         private ushort value;
 
+        public UInt16Value(ushort value)
+        {
+            this.value = value;
+        }
+
         public override uint ToUInt32()
         {
             return value;
@@ -340,6 +351,13 @@ public partial class VirtualMachine
         private List<HandlerClause> handlers;
 
         private int start;
+
+        public ExceptionBlock(int start, int end)
+        {
+            this.start = start;
+            this.end = end;
+            handlers = new List<HandlerClause>();
+        }
 
         public int CompareTo(ExceptionBlock e)
         {
@@ -480,6 +498,11 @@ public partial class VirtualMachine
 
         private List<VmValue> items;
 
+        public VmStack()
+        {
+            items = new List<VmValue>();
+        }
+
         public void Reset()
         {
             while (items.Count > reservedCount)
@@ -586,6 +609,13 @@ public partial class VirtualMachine
     private sealed partial class VolatileValue : VmObject
     {
         private VmValue inner;
+
+        public override object ToObject()
+        {
+            object o = inner.ToObject();
+            Thread.MemoryBarrier();
+            return o;
+        }
 
         public override object GetFieldValue(FieldInfo field)
         {
