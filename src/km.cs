@@ -111,29 +111,21 @@ public partial class km
 		{
 			uint value = left.ToUInt32();
 			uint num2 = right.ToUInt32();
-			ulong num3 = value * num2;
+			ulong num3 = (ulong)value * num2;
 			uint num5 = (uint)num3;
 			Int32Value bh = new Int32Value((int)num5);
 			int flags = 0;
-			if (((value ^ num5) & (num2 ^ num5) & 0x80000000u) != 0)
-			{
-				flags |= 2;
-			}
-			if (((value ^ ((value ^ num2) & (num2 ^ num5))) & 0x80000000u) != 0)
-			{
-				flags |= 0x40;
-			}
 			if ((right.GetFlags() & 1) != 0)
 			{
-				if ((num3 & 0xFFFFFFFFuL) != 0)
+				if ((num3 & 0xFFFFFFFF00000000uL) != 0)
 				{
 					flags |= 0x40;
 				}
 			}
 			else
 			{
-				num3 = (ulong)(int)(value * num2);
-				if ((num3 >> 63) != (num5 >> 31))
+				num3 = (ulong)((long)(int)value * (int)num2);
+				if ((long)num3 != (int)num5)
 				{
 					flags |= 2;
 				}
