@@ -387,11 +387,11 @@ public partial class km
 			ulong sum = a + b;
 			Int64Value result = new Int64Value((long)sum);
 			int flags = 0;
-			if ((((a ^ sum) & (b ^ sum)) & 0x80000000UL) != 0UL)
+			if ((((a ^ sum) & (b ^ sum)) & 0x8000000000000000UL) != 0UL)
 			{
 				flags |= 2;
 			}
-			if (((a ^ ((a ^ b) & (b ^ sum))) & 0x80000000UL) != 0UL)
+			if (((a ^ ((a ^ b) & (b ^ sum))) & 0x8000000000000000UL) != 0UL)
 			{
 				flags |= 64;
 			}
