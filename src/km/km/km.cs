@@ -282,7 +282,7 @@ public partial class km
             }
             else
             {
-                if (raw > 32767)
+                if (raw > 65535)
                 {
                     flags |= 2;
                 }
