@@ -52,14 +52,14 @@ public partial class km
 		VmValue o = bnk.Pop();
 		VmValue value2 = o;
 		VmValue hhVar3 = hhVar;
-		bnk.Push(Int32Value.DF203AB2(value2, hhVar3));
+		bnk.Push(Int32Value.Divide(value2, hhVar3));
 	}
 
 	private void BE841B23()
 	{
 		VmValue hhVar = bnk.Pop();
 		Type item = hhVar.GetClrType();
-		VmValue value = hhVar.BCBEC980(item);
+		VmValue value = hhVar.ConvertTo(item);
 		bnk.Push(value);
 	}
 
@@ -67,14 +67,14 @@ public partial class km
 	{
 		VmValue first = bnk.Pop();
 		VmValue second = bnk.Pop();
-		bnk.Push(Int32Value.zl(second, first));
+		bnk.Push(Int32Value.Nor(second, first));
 	}
 
 	private void bpu()
 	{
 		VmValue hhVar = bnk.Pop();
 		VmValue a = bnk.Pop();
-		bnk.Push(Int32Value.A008FC1E(a, hhVar));
+		bnk.Push(Int32Value.Nand(a, hhVar));
 	}
 
 	private void bpv()
@@ -94,7 +94,7 @@ public partial class km
 	public object bpw(object[] arguments, int startPosition)
 	{
 		bnn.A42C1A06(startPosition);
-		bnk.Push(new CE349F92(arguments));
+		bnk.Push(new ObjectValue(arguments));
 		try
 		{
 			while (true)
@@ -205,7 +205,7 @@ public partial class km
 	private void bqd()
 	{
 		object context = boa(bnn.bmk());
-		CE349F92 value = new CE349F92(context);
+		ObjectValue value = new ObjectValue(context);
 		bnk.Push(value);
 	}
 
@@ -307,7 +307,7 @@ public partial class km
 		if (handler.anq() == 0)
 		{
 			bnk.Reset();
-			bnk.Push(new CE349F92(bnm));
+			bnk.Push(new ObjectValue(bnm));
 			bnm = null;
 			FDA8D185 = null;
 		}
@@ -332,29 +332,29 @@ public partial class km
 
 	private sealed partial class Int64Value : VmObject
 	{
-		private long nl;
+		private long value;
 
 		public Int64Value(long value)
 		{
-			nl = value;
+			this.value = value;
 		}
 
 		public override float ToSingle()
 		{
-			return nl;
+			return value;
 		}
 
 		public override bool ToBoolean()
 		{
-			return nl != 0L;
+			return value != 0L;
 		}
 
-		public static VmValue BE1D1C33(VmValue value)
+		public static VmValue ConvertToInt64(VmValue value)
 		{
 			return new Int64Value((long)value.ToUInt64());
 		}
 
-		public static VmValue nn(VmValue left, VmValue right)
+		public static VmValue Remainder(VmValue left, VmValue right)
 		{
 			if ((right.GetFlags() & 1) != 0)
 			{
@@ -367,7 +367,7 @@ public partial class km
 			return new Int64Value(signedDividend % signedDivisor);
 		}
 
-		public static VmValue no(VmValue left, VmValue right)
+		public static VmValue Divide(VmValue left, VmValue right)
 		{
 			if ((right.GetFlags() & 1) != 0)
 			{
@@ -380,7 +380,7 @@ public partial class km
 			return new Int64Value(signedDividend / signedDivisor);
 		}
 
-		public static VmValue A01ECC8F(VmValue left, VmValue right)
+		public static VmValue Add(VmValue left, VmValue right)
 		{
 			ulong a = left.ToUInt64();
 			ulong b = right.ToUInt64();
@@ -399,7 +399,7 @@ public partial class km
 			return result;
 		}
 
-		public static VmValue np(VmValue value, VmValue shift)
+		public static VmValue ShiftLeft(VmValue value, VmValue shift)
 		{
 			long number = value.ToInt64();
 			int count = shift.ToInt32();
@@ -408,26 +408,26 @@ public partial class km
 
 		public override short ToInt16()
 		{
-			return (short)nl;
+			return (short)value;
 		}
 
 		public override object ToObject()
 		{
-			return nl;
+			return value;
 		}
 
 		public override UIntPtr ToUIntPtr()
 		{
-			long value = UIntPtr.Size == 4 ? (uint)nl : nl;
-			return new UIntPtr((ulong)value);
+			long raw = UIntPtr.Size == 4 ? (uint)value : value;
+			return new UIntPtr((ulong)raw);
 		}
 
 		public override ulong ToUInt64()
 		{
-			return (ulong)nl;
+			return (ulong)value;
 		}
 
-		public static VmValue nr(VmValue left, VmValue right)
+		public static VmValue Nor(VmValue left, VmValue right)
 		{
 			ulong value = ~left.ToUInt64() & ~right.ToUInt64();
 			Int64Value result = new Int64Value((long)value);
@@ -446,26 +446,26 @@ public partial class km
 
 		public override IntPtr ToIntPtr()
 		{
-			long value = IntPtr.Size == 4 ? (int)nl : nl;
-			return new IntPtr(value);
+			long raw = IntPtr.Size == 4 ? (int)value : value;
+			return new IntPtr(raw);
 		}
 
 		public override byte ToByte()
 		{
-			return (byte)nl;
+			return (byte)value;
 		}
 
 		public override double ToDouble()
 		{
-			return nl;
+			return value;
 		}
 
 		public override void SetValue(object value)
 		{
-			nl = Convert.ToInt64(value);
+			this.value = Convert.ToInt64(value);
 		}
 
-		public static VmValue nu(VmValue left, VmValue right)
+		public static VmValue Compare(VmValue left, VmValue right)
 		{
 			int flags = 0;
 			if ((right.GetFlags() & 1) != 0)
@@ -499,15 +499,15 @@ public partial class km
 
 		public override sbyte ToSByte()
 		{
-			return (sbyte)nl;
+			return (sbyte)value;
 		}
 
 		public override int ToInt32()
 		{
-			return (int)nl;
+			return (int)value;
 		}
 
-		public static VmValue AC09FC3D(VmValue left, VmValue right)
+		public static VmValue Nand(VmValue left, VmValue right)
 		{
 			ulong value = ~left.ToUInt64() | ~right.ToUInt64();
 			Int64Value result = new Int64Value((long)value);
@@ -526,12 +526,12 @@ public partial class km
 
 		public override VmValue Clone()
 		{
-			Int64Value copy = new Int64Value(nl);
+			Int64Value copy = new Int64Value(value);
 			copy.SetFlags(GetFlags());
 			return copy;
 		}
 
-		public static VmValue nx(VmValue value, VmValue shift)
+		public static VmValue ShiftRight(VmValue value, VmValue shift)
 		{
 			if ((shift.GetFlags() & 1) != 0)
 			{
@@ -565,7 +565,7 @@ public partial class km
 
 		public abstract VmObject ToStackValue();
 
-		public virtual bool C7851E0C()
+		public virtual bool IsReference()
 		{
 			return false;
 		}
@@ -655,7 +655,7 @@ public partial class km
 			return new UIntPtr(ToUInt64());
 		}
 
-		public VmValue BCBEC980(Type type)
+		public VmValue ConvertTo(Type type)
 		{
 			object value = ToObject();
 			if (type == typeof(int))
@@ -668,7 +668,7 @@ public partial class km
 			}
 			if (type == typeof(sbyte))
 			{
-				return new BB288191((sbyte)value);
+				return new SByteValue((sbyte)value);
 			}
 			if (type == typeof(char))
 			{
@@ -688,23 +688,23 @@ public partial class km
 			}
 			if (type.IsValueType)
 			{
-				return new cz(value);
+				return new StructValue(value);
 			}
-			return new CE349F92(value);
+			return new ObjectValue(value);
 		}
 
 		// to int8
 		public static VmValue bbw(VmValue value)
 		{
-			return BB288191.aer(value);
+			return SByteValue.ConvertToSByte(value);
 		}
 	}
 
-	private sealed class CE349F92 : VmObject
+	private sealed class ObjectValue : VmObject
 	{
 		private object value;
 
-		public CE349F92(object value)
+		public ObjectValue(object value)
 		{
 			this.value = value;
 		}
@@ -721,7 +721,7 @@ public partial class km
 
 		public override VmValue Clone()
 		{
-			return new CE349F92(value);
+			return new ObjectValue(value);
 		}
 	}
 
@@ -730,25 +730,25 @@ public partial class km
 		// add
 		public static VmValue bnc(VmValue left, VmValue right)
 		{
-			return left is Int64Value || right is Int64Value ? Int64Value.A01ECC8F(left, right) : Int32Value.zm(left, right);
+			return left is Int64Value || right is Int64Value ? Int64Value.Add(left, right) : Int32Value.Add(left, right);
 		}
 
 		// compare
 		public static VmValue bng(VmValue left, VmValue right)
 		{
-			return left is Int64Value || right is Int64Value ? Int64Value.nu(left, right) : Int32Value.zn(left, right);
+			return left is Int64Value || right is Int64Value ? Int64Value.Compare(left, right) : Int32Value.Compare(left, right);
 		}
 
 		// multiply
 		public static VmValue bnh(VmValue left, VmValue right)
 		{
-			return Int32Value.zo(left, right);
+			return Int32Value.Multiply(left, right);
 		}
 
 		// to int32
 		public static VmValue bnf(VmValue value)
 		{
-			return Int32Value.zp(value);
+			return Int32Value.ConvertToInt32(value);
 		}
 	}
 
@@ -757,19 +757,19 @@ public partial class km
 		// divide
 		public static VmValue bev(VmValue left, VmValue right)
 		{
-			return left is Int64Value || right is Int64Value ? Int64Value.no(left, right) : Int32Value.DF203AB2(left, right);
+			return left is Int64Value || right is Int64Value ? Int64Value.Divide(left, right) : Int32Value.Divide(left, right);
 		}
 
 		// remainder
 		public static VmValue E602D80E(VmValue left, VmValue right)
 		{
-			return Int64Value.nn(left, right);
+			return Int64Value.Remainder(left, right);
 		}
 
 		// shift left
 		public static VmValue bfa(VmValue value, VmValue shift)
 		{
-			return Int64Value.np(value, shift);
+			return Int64Value.ShiftLeft(value, shift);
 		}
 	}
 
@@ -778,13 +778,13 @@ public partial class km
 		// shift right
 		public static VmValue bmt(VmValue value, VmValue shift)
 		{
-			return Int64Value.nx(value, shift);
+			return Int64Value.ShiftRight(value, shift);
 		}
 
 		// not-or
 		public static VmValue bmu(VmValue left, VmValue right)
 		{
-			return left is Int64Value || right is Int64Value ? Int64Value.nr(left, right) : Int32Value.zl(left, right);
+			return left is Int64Value || right is Int64Value ? Int64Value.Nor(left, right) : Int32Value.Nor(left, right);
 		}
 
 		// to uint16
@@ -805,7 +805,7 @@ public partial class km
 		// to int64
 		public static VmValue atg(VmValue value)
 		{
-			return Int64Value.BE1D1C33(value);
+			return Int64Value.ConvertToInt64(value);
 		}
 	}
 }

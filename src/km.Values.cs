@@ -14,7 +14,7 @@ public partial class km
     {
         public override void SetValue(object e)
         {
-            ari = Convert.ToChar(e);
+            value = Convert.ToChar(e);
         }
 
         public override VmObject ToStackValue()
@@ -24,32 +24,32 @@ public partial class km
 
         public override sbyte ToSByte()
         {
-            return (sbyte)ari;
+            return (sbyte)value;
         }
 
         public override VmValue Clone()
         {
-            return new CharValue(ari);
+            return new CharValue(value);
         }
 
         public override short ToInt16()
         {
-            return (short)ari;
+            return (short)value;
         }
 
         public override uint ToUInt32()
         {
-            return ari;
+            return value;
         }
 
         public override object ToObject()
         {
-            return ari;
+            return value;
         }
 
         public override byte ToByte()
         {
-            return (byte)ari;
+            return (byte)value;
         }
     }
 

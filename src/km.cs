@@ -6,9 +6,9 @@ public partial class km
 {
 	private sealed partial class Int32Value : VmObject
 	{
-		private int zi;
+		private int value;
 
-		public static VmValue zl(VmValue left, VmValue right)
+		public static VmValue Nor(VmValue left, VmValue right)
 		{
 			uint value = ~left.ToUInt32() & ~right.ToUInt32();
 			Int32Value result = new Int32Value((int)value);
@@ -27,19 +27,19 @@ public partial class km
 
 		public override ulong ToUInt64()
 		{
-			return (ulong)(uint)((long)zi);
+			return (ulong)(uint)((long)value);
 		}
 
 		public override float ToSingle()
 		{
 			Int32Value bh = this;
-			int num = bh.zi;
+			int num = bh.value;
 			return num;
 		}
 
 		public override VmValue Clone()
 		{
-			Int32Value bh = new Int32Value(zi);
+			Int32Value bh = new Int32Value(value);
 			bh.SetFlags(GetFlags());
 			return bh;
 		}
@@ -47,16 +47,16 @@ public partial class km
 		public override uint ToUInt32()
 		{
 			Int32Value bh = this;
-			return (uint)bh.zi;
+			return (uint)bh.value;
 		}
 
 		public override int ToInt32()
 		{
 			Int32Value bh = this;
-			return bh.zi;
+			return bh.value;
 		}
 
-		public static VmValue zm(VmValue left, VmValue right)
+		public static VmValue Add(VmValue left, VmValue right)
 		{
 			uint value = left.ToUInt32();
 			uint value2 = right.ToUInt32();
@@ -75,7 +75,7 @@ public partial class km
 			return result;
 		}
 
-		public static VmValue zn(VmValue left, VmValue right)
+		public static VmValue Compare(VmValue left, VmValue right)
 		{
 			int num = 0;
 			if ((right.GetFlags() & 1) != 0)
@@ -107,7 +107,7 @@ public partial class km
 			return new Int32Value(num);
 		}
 
-		public static VmValue zo(VmValue left, VmValue right)
+		public static VmValue Multiply(VmValue left, VmValue right)
 		{
 			uint value = left.ToUInt32();
 			uint num2 = right.ToUInt32();
@@ -134,7 +134,7 @@ public partial class km
 			return bh;
 		}
 
-		public static VmValue DF203AB2(VmValue left, VmValue right)
+		public static VmValue Divide(VmValue left, VmValue right)
 		{
 			if ((right.GetFlags() & 1) != 0)
 			{
@@ -150,11 +150,11 @@ public partial class km
 		public override char ToChar()
 		{
 			Int32Value bh = this;
-			int zi = bh.zi;
-			return (char)zi;
+			int value = bh.value;
+			return (char)value;
 		}
 
-		public static VmValue A008FC1E(VmValue left, VmValue right)
+		public static VmValue Nand(VmValue left, VmValue right)
 		{
 			uint num3 = ~left.ToUInt32() | ~right.ToUInt32();
 			Int32Value bh = new Int32Value((int)num3);
@@ -175,16 +175,16 @@ public partial class km
 		{
 			Int32Value bh = this;
 			object obj = value;
-			bh.zi = Convert.ToInt32(obj);
+			bh.value = Convert.ToInt32(obj);
 		}
 
 		public override double ToDouble()
 		{
 			Int32Value bh = this;
-			return bh.zi;
+			return bh.value;
 		}
 
-		public static VmValue zp(VmValue source)
+		public static VmValue ConvertToInt32(VmValue source)
 		{
 			ulong value = source.ToUInt64();
 			int flags = 0;
@@ -199,76 +199,76 @@ public partial class km
 
 		public override bool ToBoolean()
 		{
-			int zi = this.zi;
-			return zi != 0;
+			int value = this.value;
+			return value != 0;
 		}
 
 		public override object ToObject()
 		{
-			int zi = this.zi;
-			return zi;
+			int value = this.value;
+			return value;
 		}
 
 		public override ushort ToUInt16()
 		{
-			return (ushort)zi;
+			return (ushort)value;
 		}
 
 		public override sbyte ToSByte()
 		{
-			return (sbyte)zi;
+			return (sbyte)value;
 		}
 
 		public override IntPtr ToIntPtr()
 		{
 			Int32Value bh = this;
-			return new IntPtr(bh.zi);
+			return new IntPtr(bh.value);
 		}
 
 		public Int32Value(int value)
 		{
-			zi = value;
+			this.value = value;
 		}
 	}
 
-	private sealed partial class BB288191 : VmValue
+	private sealed partial class SByteValue : VmValue
 	{
-		private sbyte aeq;
+		private sbyte value;
 
-		public BB288191(sbyte value)
+		public SByteValue(sbyte value)
 		{
-			aeq = value;
+			this.value = value;
 		}
 
 		public override VmValue Clone()
 		{
-			return new BB288191(aeq);
+			return new SByteValue(value);
 		}
 
 		public override sbyte ToSByte()
 		{
-			BB288191 bB288191 = this;
-			return bB288191.aeq;
+			SByteValue bB288191 = this;
+			return bB288191.value;
 		}
 
 		public override int ToInt32()
 		{
-			BB288191 bB288191 = this;
-			return bB288191.aeq;
+			SByteValue bB288191 = this;
+			return bB288191.value;
 		}
 
 		public override object ToObject()
 		{
-			return aeq;
+			return value;
 		}
 
 		public override uint ToUInt32()
 		{
-			BB288191 bB288191 = this;
-			return (uint)bB288191.aeq;
+			SByteValue bB288191 = this;
+			return (uint)bB288191.value;
 		}
 
-		public static VmValue aer(VmValue source)
+		public static VmValue ConvertToSByte(VmValue source)
 		{
 			ulong value = source.ToUInt64();
 			int num = 0;
@@ -288,15 +288,15 @@ public partial class km
 
 		public override byte ToByte()
 		{
-			BB288191 bB288191 = this;
-			sbyte b = bB288191.aeq;
+			SByteValue bB288191 = this;
+			sbyte b = bB288191.value;
 			return (byte)b;
 		}
 
 		public override void SetValue(object value)
 		{
-			BB288191 bB288191 = this;
-			bB288191.aeq = Convert.ToSByte(value);
+			SByteValue bB288191 = this;
+			bB288191.value = Convert.ToSByte(value);
 		}
 
 		public override Type GetClrType()
@@ -306,12 +306,12 @@ public partial class km
 
 		public override short ToInt16()
 		{
-			return aeq;
+			return value;
 		}
 
 		public override ushort ToUInt16()
 		{
-			return (ushort)aeq;
+			return (ushort)value;
 		}
 	}
 
@@ -321,7 +321,7 @@ public partial class km
 		{
 		}
 
-		public override bool C7851E0C()
+		public override bool IsReference()
 		{
 			return true;
 		}
@@ -494,37 +494,37 @@ public partial class km
 		}
 	}
 
-	private sealed partial class cz : VmObject
+	private sealed partial class StructValue : VmObject
 	{
-		private object A41D7807;
+		private object value;
 
-		public cz(object value)
+		public StructValue(object value)
 		{
-			A41D7807 = value;
+			this.value = value;
 		}
 
 		public override VmValue Clone()
 		{
 			object obj = null;
-			if (A41D7807 != null)
+			if (value != null)
 			{
-				Type type = A41D7807.GetType();
+				Type type = value.GetType();
 				FieldInfo[] fields = type.GetFields(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic);
 				obj = Activator.CreateInstance(type);
 				for (int num3 = 0; num3 < fields.Length; num3++)
 				{
 					FieldInfo fieldInfo = fields[num3];
-					object value = fieldInfo.GetValue(A41D7807);
-					fieldInfo.SetValue(obj, value);
+					object fieldValue = fieldInfo.GetValue(value);
+					fieldInfo.SetValue(obj, fieldValue);
 				}
 			}
-			return new cz(obj);
+			return new StructValue(obj);
 		}
 
 		public override object ToObject()
 		{
-			cz cz = this;
-			return cz.A41D7807;
+			StructValue StructValue = this;
+			return StructValue.value;
 		}
 
 		public override Type GetClrType()
@@ -538,66 +538,66 @@ public partial class km
 			{
 				throw new ArgumentException();
 			}
-			A41D7807 = value;
+			this.value = value;
 		}
 	}
 
-	private sealed partial class dd : ReferenceValue
+	private sealed partial class MirroredReference : ReferenceValue
 	{
-		private VmValue aqe;
+		private VmValue mirror;
 
-		private VmValue aqf;
+		private VmValue target;
 
-		public dd(VmValue first, VmValue second)
+		public MirroredReference(VmValue first, VmValue second)
 		{
-			aqf = first;
-			aqe = second;
+			target = first;
+			mirror = second;
 		}
 
 		public override Type GetClrType()
 		{
-			return aqf.GetClrType();
+			return target.GetClrType();
 		}
 
 		public override void SetValue(object value)
 		{
-			aqf.SetValue(value);
-			object obj2 = aqf.ToObject();
-			aqe.SetValue(obj2);
+			target.SetValue(value);
+			object obj2 = target.ToObject();
+			mirror.SetValue(obj2);
 		}
 
 		public override object ToObject()
 		{
-			return aqf.ToObject();
+			return target.ToObject();
 		}
 
 		public override VmValue Clone()
 		{
-			dd dA0F18EB = this;
-			VmValue hh = dA0F18EB.aqf;
-			dd obj = this;
-			return new dd(hh, obj.aqe);
+			MirroredReference dA0F18EB = this;
+			VmValue hh = dA0F18EB.target;
+			MirroredReference obj = this;
+			return new MirroredReference(hh, obj.mirror);
 		}
 	}
 
 	private sealed partial class CharValue : VmValue
 	{
-		private char ari;
+		private char value;
 
 		public CharValue(char value)
 		{
-			ari = value;
+			this.value = value;
 		}
 
 		public override ushort ToUInt16()
 		{
 			CharValue f6BA2E0D = this;
-			return f6BA2E0D.ari;
+			return f6BA2E0D.value;
 		}
 
 		public override int ToInt32()
 		{
-			return ari;
+			return value;
 		}
 	}
 }
