@@ -93,7 +93,7 @@ public partial class km
 
 	public object bpw(object[] arguments, int startPosition)
 	{
-		bnn.A42C1A06(startPosition);
+		bnn.SetPosition(startPosition);
 		bnk.Push(new ObjectValue(arguments));
 		try
 		{
@@ -101,8 +101,8 @@ public partial class km
 			{
 				try
 				{
-					BB91D4AE[(uint)bnn.bmn()]();
-					if (bnn.azl() == 0)
+					BB91D4AE[(uint)bnn.ReadOpcode()]();
+					if (bnn.GetRemaining() == 0)
 					{
 						break;
 					}
@@ -204,7 +204,7 @@ public partial class km
 
 	private void bqd()
 	{
-		object context = boa(bnn.bmk());
+		object context = boa(bnn.ReadOperand());
 		ObjectValue value = new ObjectValue(context);
 		bnk.Push(value);
 	}
@@ -214,7 +214,7 @@ public partial class km
 		Exception ex = bnm;
 		if (ex == null)
 		{
-			bnn.bmp();
+			bnn.SkipToHandlerEnd();
 			return;
 		}
 		boe();
@@ -222,7 +222,7 @@ public partial class km
 
 	private void CFA4FDA1()
 	{
-		int typeIndex = bnn.bmk();
+		int typeIndex = bnn.ReadOperand();
 		Type reflectionType = bpa(typeIndex);
 		VmValue value = bnk.Pop();
 		object value2 = null;
@@ -244,7 +244,7 @@ public partial class km
 		bnk.Push(kk.bnf(item2));
 	}
 
-	private readonly cq bnn;
+	private readonly CodeReader bnn;
 
 	private readonly VmStack bnk;
 
@@ -260,7 +260,7 @@ public partial class km
 
 	public km(byte[] code, object[] tokens)
 	{
-		bnn = new cq(code);
+		bnn = new CodeReader(code);
 		bnk = new VmStack();
 		this.tokens = tokens;
 		CA3BB4A0 = new List<IntPtr>();
@@ -304,7 +304,7 @@ public partial class km
 			throw bnm;
 		}
 		HandlerClause handler = block.GetHandlers()[0];
-		if (handler.anq() == 0)
+		if (handler.GetKind() == 0)
 		{
 			bnk.Reset();
 			bnk.Push(new ObjectValue(bnm));
@@ -315,7 +315,7 @@ public partial class km
 		{
 			FDA8D185 = block;
 		}
-		bnn.A42C1A06(handler.anr());
+		bnn.SetPosition(handler.GetStart());
 	}
 
 	private abstract class VmObject : VmValue

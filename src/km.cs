@@ -329,36 +329,36 @@ public partial class km
 
 	private sealed class HandlerClause
 	{
-		private int firstValue;
-		private int secondValue;
-		private byte code;
+		private int start;
+		private int end;
+		private byte kind;
 
 		public HandlerClause(byte kind, int start, int end)
 		{
-			code = kind;
-			firstValue = start;
-			secondValue = end;
+			this.kind = kind;
+			this.start = start;
+			this.end = end;
 		}
 
-		public int anp()
+		public int GetEnd()
 		{
 			HandlerClause c428B111 = this;
-			return c428B111.secondValue;
+			return c428B111.end;
 		}
 
-		public byte anq()
+		public byte GetKind()
 		{
-			return code;
+			return kind;
 		}
 
-		public int anr()
+		public int GetStart()
 		{
 			HandlerClause c428B111 = this;
-			return c428B111.firstValue;
+			return c428B111.start;
 		}
 	}
 
-	private sealed class cq
+	private sealed class CodeReader
 	{
 		internal enum cc
 		{
@@ -405,17 +405,17 @@ public partial class km
 
 		internal readonly List<ExceptionBlock> blocks = new List<ExceptionBlock>();
 
-		public cq(byte[] code)
+		public CodeReader(byte[] code)
 		{
 			data = code;
-			uint count = apb();
+			uint count = ReadCompressedUInt32();
 			for (uint i = 0; i < count; i++)
 			{
-				ExceptionBlock block = new ExceptionBlock((int)apb(), (int)apb());
-				uint handlers = apb();
+				ExceptionBlock block = new ExceptionBlock((int)ReadCompressedUInt32(), (int)ReadCompressedUInt32());
+				uint handlers = ReadCompressedUInt32();
 				for (uint j = 0; j < handlers; j++)
 				{
-					block.AddHandler(AB33DF1D(), (int)apb(), (int)apb());
+					block.AddHandler(ReadByte(), (int)ReadCompressedUInt32(), (int)ReadCompressedUInt32());
 				}
 				blocks.Add(block);
 			}
@@ -427,43 +427,43 @@ public partial class km
 			return position;
 		}
 
-		public void A42C1A06(int value)
+		public void SetPosition(int value)
 		{
 			position = value;
 		}
 
-		public byte bmn()
+		public byte ReadOpcode()
 		{
-			return AB33DF1D();
+			return ReadByte();
 		}
 
-		public int bmk()
+		public int ReadOperand()
 		{
-			return (int)apb();
+			return (int)ReadCompressedUInt32();
 		}
 
-		public int azl()
+		public int GetRemaining()
 		{
 			return data.Length - position;
 		}
 
-		public void bmp()
+		public void SkipToHandlerEnd()
 		{
 			int end = data.Length;
 			foreach (ExceptionBlock block in blocks)
 			{
 				foreach (HandlerClause handler in block.GetHandlers())
 				{
-					if (handler.anr() < position && position <= handler.anp() && handler.anp() < end)
+					if (handler.GetStart() < position && position <= handler.GetEnd() && handler.GetEnd() < end)
 					{
-						end = handler.anp();
+						end = handler.GetEnd();
 					}
 				}
 			}
 			position = end;
 		}
 
-		public byte AB33DF1D()
+		public byte ReadByte()
 		{
 			byte[] array = data;
 			int num2 = position;
@@ -471,7 +471,7 @@ public partial class km
 			return array[num2];
 		}
 
-		public uint apb()
+		public uint ReadCompressedUInt32()
 		{
 			byte b = data[position];
 			uint result;
