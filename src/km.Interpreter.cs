@@ -6,25 +6,25 @@ using System.Runtime.Serialization;
 
 public partial class km
 {
-	private void bpn()
+	private void Divide()
 	{
-		VmValue hhVar = bnk.Pop();
-		VmValue hhVar2 = bnk.Pop();
-		bnk.Push(E49A531B.bev(hhVar2, hhVar));
+		VmValue hhVar = stack.Pop();
+		VmValue hhVar2 = stack.Pop();
+		stack.Push(E49A531B.bev(hhVar2, hhVar));
 	}
 
-	private void bpo()
+	private void Nor()
 	{
-		VmValue item = bnk.Pop();
-		VmValue hhVar = bnk.Pop();
+		VmValue item = stack.Pop();
+		VmValue hhVar = stack.Pop();
 		VmValue hhVar2 = hhVar;
 		VmValue item2 = item;
-		bnk.Push(A1A8D921.bmu(hhVar2, item2));
+		stack.Push(A1A8D921.bmu(hhVar2, item2));
 	}
 
-	private void bpp()
+	private void Throw()
 	{
-		object obj = bnk.Pop().ToObject();
+		object obj = stack.Pop().ToObject();
 		Exception ex = obj as Exception;
 		if (ex == null)
 		{
@@ -33,76 +33,76 @@ public partial class km
 		throw ex;
 	}
 
-	private void bpq()
+	private void ConvertToInt64()
 	{
-		VmValue hhVar = bnk.Pop();
-		bnk.Push(ei.atg(hhVar));
+		VmValue hhVar = stack.Pop();
+		stack.Push(ei.atg(hhVar));
 	}
 
-	private void bpr()
+	private void Remainder()
 	{
-		VmValue value = bnk.Pop();
-		VmValue o = bnk.Pop();
-		bnk.Push(E49A531B.E602D80E(o, value));
+		VmValue value = stack.Pop();
+		VmValue o = stack.Pop();
+		stack.Push(E49A531B.E602D80E(o, value));
 	}
 
-	private void bps()
+	private void DivideInt32()
 	{
-		VmValue hhVar = bnk.Pop();
-		VmValue o = bnk.Pop();
+		VmValue hhVar = stack.Pop();
+		VmValue o = stack.Pop();
 		VmValue value2 = o;
 		VmValue hhVar3 = hhVar;
-		bnk.Push(Int32Value.Divide(value2, hhVar3));
+		stack.Push(Int32Value.Divide(value2, hhVar3));
 	}
 
-	private void BE841B23()
+	private void ConvertToOwnType()
 	{
-		VmValue hhVar = bnk.Pop();
+		VmValue hhVar = stack.Pop();
 		Type item = hhVar.GetClrType();
 		VmValue value = hhVar.ConvertTo(item);
-		bnk.Push(value);
+		stack.Push(value);
 	}
 
-	private void bpt()
+	private void NorInt32()
 	{
-		VmValue first = bnk.Pop();
-		VmValue second = bnk.Pop();
-		bnk.Push(Int32Value.Nor(second, first));
+		VmValue first = stack.Pop();
+		VmValue second = stack.Pop();
+		stack.Push(Int32Value.Nor(second, first));
 	}
 
-	private void bpu()
+	private void Nand()
 	{
-		VmValue hhVar = bnk.Pop();
-		VmValue a = bnk.Pop();
-		bnk.Push(Int32Value.Nand(a, hhVar));
+		VmValue hhVar = stack.Pop();
+		VmValue a = stack.Pop();
+		stack.Push(Int32Value.Nand(a, hhVar));
 	}
 
-	private void bpv()
+	private void ShiftLeft()
 	{
-		VmValue a = bnk.Pop();
-		VmValue item = bnk.Pop();
-		bnk.Push(E49A531B.bfa(item, a));
+		VmValue a = stack.Pop();
+		VmValue item = stack.Pop();
+		stack.Push(E49A531B.bfa(item, a));
 	}
 
-	private void E114CEA1()
+	private void ConvertToSByte()
 	{
-		VmValue item = bnk.Pop();
+		VmValue item = stack.Pop();
 		VmValue hhVar = item;
-		bnk.Push(VmValue.bbw(hhVar));
+		stack.Push(VmValue.bbw(hhVar));
 	}
 
 	public object bpw(object[] arguments, int startPosition)
 	{
-		bnn.SetPosition(startPosition);
-		bnk.Push(new ObjectValue(arguments));
+		reader.SetPosition(startPosition);
+		stack.Push(new ObjectValue(arguments));
 		try
 		{
 			while (true)
 			{
 				try
 				{
-					BB91D4AE[(uint)bnn.ReadOpcode()]();
-					if (bnn.GetRemaining() == 0)
+					handlers[(uint)reader.ReadOpcode()]();
+					if (reader.GetRemaining() == 0)
 					{
 						break;
 					}
@@ -110,19 +110,19 @@ public partial class km
 				catch (Exception ex)
 				{
 					Exception exception = ex;
-					if (FDA8D185 == null)
+					if (runningHandlerBlock == null)
 					{
-						bnm = exception;
+						pendingException = exception;
 					}
-					boe();
+					HandleException();
 				}
 			}
-			object result = bnk.Pop().ToObject();
+			object result = stack.Pop().ToObject();
 			return result;
 		}
 		finally
 		{
-			List<IntPtr>.Enumerator enumerator = CA3BB4A0.GetEnumerator();
+			List<IntPtr>.Enumerator enumerator = allocations.GetEnumerator();
 			try
 			{
 				while (enumerator.MoveNext())
@@ -135,96 +135,96 @@ public partial class km
 			{
 				((IDisposable)enumerator).Dispose();
 			}
-			CA3BB4A0.Clear();
+			allocations.Clear();
 		}
 	}
 
-	private void bpx()
+	private void GetArrayLength()
 	{
-		Array array = bnk.Pop().ToObject() as Array;
+		Array array = stack.Pop().ToObject() as Array;
 		if (array == null)
 		{
 			throw new ArgumentException();
 		}
 		int length = array.Length;
-		bnk.Push(new Int32Value(length));
+		stack.Push(new Int32Value(length));
 	}
 
-	private void bpy()
+	private void ConvertToUInt64()
 	{
-		VmValue hhVar = bnk.Pop();
+		VmValue hhVar = stack.Pop();
 		VmValue v = hhVar;
-		bnk.Push(A1A8D921.D9BDF71C(v));
+		stack.Push(A1A8D921.D9BDF71C(v));
 	}
 
-	private void bpz()
+	private void Compare()
 	{
-		VmValue item = bnk.Pop();
+		VmValue item = stack.Pop();
 		VmValue left = item;
-		VmValue item2 = bnk.Pop();
+		VmValue item2 = stack.Pop();
 		VmValue right = item2;
-		bnk.Push(kk.bng(right, left));
+		stack.Push(kk.bng(right, left));
 	}
 
-	private void bqa()
+	private void Multiply()
 	{
-		VmValue item = bnk.Pop();
+		VmValue item = stack.Pop();
 		VmValue right = item;
-		VmValue item2 = bnk.Pop();
+		VmValue item2 = stack.Pop();
 		VmValue left = item2;
-		bnk.Push(kk.bnh(left, right));
+		stack.Push(kk.bnh(left, right));
 	}
 
-	private void C300BFB4()
+	private void ConvertToUInt16()
 	{
-		VmValue hhVar = bnk.Pop();
+		VmValue hhVar = stack.Pop();
 		VmValue value = hhVar;
-		bnk.Push(A1A8D921.B3299BA5(value));
+		stack.Push(A1A8D921.B3299BA5(value));
 	}
 
-	private void bqb()
+	private void Add()
 	{
-		VmValue item = bnk.Pop();
+		VmValue item = stack.Pop();
 		VmValue item2 = item;
-		VmValue hhVar = bnk.Pop();
+		VmValue hhVar = stack.Pop();
 		VmValue left = hhVar;
 		VmValue right = item2;
-		bnk.Push(kk.bnc(left, right));
+		stack.Push(kk.bnc(left, right));
 	}
 
-	private void bqc()
+	private void ShiftRight()
 	{
-		VmValue item = bnk.Pop();
-		VmValue hhVar = bnk.Pop();
+		VmValue item = stack.Pop();
+		VmValue hhVar = stack.Pop();
 		VmValue left = hhVar;
 		VmValue right = item;
 		VmValue value = A1A8D921.bmt(left, right);
-		bnk.Push(value);
+		stack.Push(value);
 	}
 
-	private void bqd()
+	private void LoadToken()
 	{
-		object context = boa(bnn.ReadOperand());
+		object context = GetToken(reader.ReadOperand());
 		ObjectValue value = new ObjectValue(context);
-		bnk.Push(value);
+		stack.Push(value);
 	}
 
-	private void bqe()
+	private void EndFinally()
 	{
-		Exception ex = bnm;
+		Exception ex = pendingException;
 		if (ex == null)
 		{
-			bnn.SkipToHandlerEnd();
+			reader.SkipToHandlerEnd();
 			return;
 		}
-		boe();
+		HandleException();
 	}
 
-	private void CFA4FDA1()
+	private void InitObject()
 	{
-		int typeIndex = bnn.ReadOperand();
-		Type reflectionType = bpa(typeIndex);
-		VmValue value = bnk.Pop();
+		int typeIndex = reader.ReadOperand();
+		Type reflectionType = GetTypeToken(typeIndex);
+		VmValue value = stack.Pop();
 		object value2 = null;
 		if (reflectionType.IsValueType)
 		{
@@ -237,63 +237,65 @@ public partial class km
 		value.SetValue(value2);
 	}
 
-	private void bqf()
+	private void ConvertToInt32()
 	{
-		VmValue item = bnk.Pop();
+		VmValue item = stack.Pop();
 		VmValue item2 = item;
-		bnk.Push(kk.bnf(item2));
+		stack.Push(kk.bnf(item2));
 	}
 
-	private readonly CodeReader bnn;
+	private readonly CodeReader reader;
 
-	private readonly VmStack bnk;
+	private readonly VmStack stack;
 
 	private readonly object[] tokens;
 
-	private readonly List<IntPtr> CA3BB4A0;
+	private readonly List<IntPtr> allocations;
 
-	private readonly Action[] BB91D4AE;
+	private readonly Action[] handlers;
 
-	private Exception bnm;
+	private Exception pendingException;
 
-	private ExceptionBlock FDA8D185;
+	private ExceptionBlock runningHandlerBlock;
 
 	public km(byte[] code, object[] tokens)
 	{
-		bnn = new CodeReader(code);
-		bnk = new VmStack();
+		reader = new CodeReader(code);
+		stack = new VmStack();
 		this.tokens = tokens;
-		CA3BB4A0 = new List<IntPtr>();
-		BB91D4AE = new Action[]
+		allocations = new List<IntPtr>();
+		handlers = new Action[]
 		{
-			bpn, bpo, bpp, bpq, bpr, bps, BE841B23, bpt, bpu, bpv, E114CEA1, bpx,
-			bpy, bpz, bqa, C300BFB4, bqb, bqc, bqd, bqe, CFA4FDA1, bqf
+			Divide, Nor, Throw, ConvertToInt64, Remainder, DivideInt32,
+			ConvertToOwnType, NorInt32, Nand, ShiftLeft, ConvertToSByte, GetArrayLength,
+			ConvertToUInt64, Compare, Multiply, ConvertToUInt16, Add, ShiftRight,
+			LoadToken, EndFinally, InitObject, ConvertToInt32
 		};
 	}
 
-	private object boa(int index)
+	private object GetToken(int index)
 	{
 		return tokens[index];
 	}
 
-	private Type bpa(int index)
+	private Type GetTypeToken(int index)
 	{
 		return tokens[index] as Type;
 	}
 
-	private void boe()
+	private void HandleException()
 	{
 		ExceptionBlock block = null;
-		int position = bnn.GetPosition();
-		foreach (ExceptionBlock item in bnn.blocks)
+		int position = reader.GetPosition();
+		foreach (ExceptionBlock item in reader.blocks)
 		{
-			if (item == FDA8D185)
+			if (item == runningHandlerBlock)
 			{
 				break;
 			}
-			bool around = FDA8D185 == null
+			bool around = runningHandlerBlock == null
 				? item.GetStart() < position && position <= item.GetEnd()
-				: item.GetStart() <= FDA8D185.GetStart() && FDA8D185.GetEnd() <= item.GetEnd();
+				: item.GetStart() <= runningHandlerBlock.GetStart() && runningHandlerBlock.GetEnd() <= item.GetEnd();
 			if (around && item.GetHandlers().Count != 0)
 			{
 				block = item;
@@ -301,21 +303,21 @@ public partial class km
 		}
 		if (block == null)
 		{
-			throw bnm;
+			throw pendingException;
 		}
 		HandlerClause handler = block.GetHandlers()[0];
 		if (handler.GetKind() == 0)
 		{
-			bnk.Reset();
-			bnk.Push(new ObjectValue(bnm));
-			bnm = null;
-			FDA8D185 = null;
+			stack.Reset();
+			stack.Push(new ObjectValue(pendingException));
+			pendingException = null;
+			runningHandlerBlock = null;
 		}
 		else
 		{
-			FDA8D185 = block;
+			runningHandlerBlock = block;
 		}
-		bnn.SetPosition(handler.GetStart());
+		reader.SetPosition(handler.GetStart());
 	}
 
 	private abstract class VmObject : VmValue

@@ -3,7 +3,7 @@ using System.Linq;
 using Xunit;
 
 // Code bytes: the exception table, then opcodes and operands. Opcodes used here:
-// 0 divide (bev), 1 not-or, 2 throw, 3 to int64, 4 remainder, 5 divide (bps), 6 token to VM value,
+// 0 divide, 1 not-or, 2 throw, 3 to int64, 4 remainder, 5 divide (int32 form), 6 token to VM value,
 // 8 not-and, 9 shift left, 10 to int8, 11 arguments length, 12 to uint64, 13 compare,
 // 14 multiply, 15 to uint16, 16 add, 17 shift right, 18 push token, 19 end finally, 21 to int32.
 public class KmTests
