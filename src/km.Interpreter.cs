@@ -10,7 +10,7 @@ public partial class km
 	{
 		VmValue hhVar = stack.Pop();
 		VmValue hhVar2 = stack.Pop();
-		stack.Push(E49A531B.bev(hhVar2, hhVar));
+		stack.Push(Operations.Divide(hhVar2, hhVar));
 	}
 
 	private void Nor()
@@ -19,7 +19,7 @@ public partial class km
 		VmValue hhVar = stack.Pop();
 		VmValue hhVar2 = hhVar;
 		VmValue item2 = item;
-		stack.Push(A1A8D921.bmu(hhVar2, item2));
+		stack.Push(Operations.Nor(hhVar2, item2));
 	}
 
 	private void Throw()
@@ -36,14 +36,14 @@ public partial class km
 	private void ConvertToInt64()
 	{
 		VmValue hhVar = stack.Pop();
-		stack.Push(ei.atg(hhVar));
+		stack.Push(Int64Value.ConvertToInt64(hhVar));
 	}
 
 	private void Remainder()
 	{
 		VmValue value = stack.Pop();
 		VmValue o = stack.Pop();
-		stack.Push(E49A531B.E602D80E(o, value));
+		stack.Push(Int64Value.Remainder(o, value));
 	}
 
 	private void DivideInt32()
@@ -81,14 +81,14 @@ public partial class km
 	{
 		VmValue a = stack.Pop();
 		VmValue item = stack.Pop();
-		stack.Push(E49A531B.bfa(item, a));
+		stack.Push(Int64Value.ShiftLeft(item, a));
 	}
 
 	private void ConvertToSByte()
 	{
 		VmValue item = stack.Pop();
 		VmValue hhVar = item;
-		stack.Push(VmValue.bbw(hhVar));
+		stack.Push(SByteValue.ConvertToSByte(hhVar));
 	}
 
 	public object bpw(object[] arguments, int startPosition)
@@ -154,7 +154,7 @@ public partial class km
 	{
 		VmValue hhVar = stack.Pop();
 		VmValue v = hhVar;
-		stack.Push(A1A8D921.D9BDF71C(v));
+		stack.Push(UInt64Value.ConvertToUInt64(v));
 	}
 
 	private void Compare()
@@ -163,7 +163,7 @@ public partial class km
 		VmValue left = item;
 		VmValue item2 = stack.Pop();
 		VmValue right = item2;
-		stack.Push(kk.bng(right, left));
+		stack.Push(Operations.Compare(right, left));
 	}
 
 	private void Multiply()
@@ -172,14 +172,14 @@ public partial class km
 		VmValue right = item;
 		VmValue item2 = stack.Pop();
 		VmValue left = item2;
-		stack.Push(kk.bnh(left, right));
+		stack.Push(Int32Value.Multiply(left, right));
 	}
 
 	private void ConvertToUInt16()
 	{
 		VmValue hhVar = stack.Pop();
 		VmValue value = hhVar;
-		stack.Push(A1A8D921.B3299BA5(value));
+		stack.Push(UInt16Value.ConvertToUInt16(value));
 	}
 
 	private void Add()
@@ -189,7 +189,7 @@ public partial class km
 		VmValue hhVar = stack.Pop();
 		VmValue left = hhVar;
 		VmValue right = item2;
-		stack.Push(kk.bnc(left, right));
+		stack.Push(Operations.Add(left, right));
 	}
 
 	private void ShiftRight()
@@ -198,7 +198,7 @@ public partial class km
 		VmValue hhVar = stack.Pop();
 		VmValue left = hhVar;
 		VmValue right = item;
-		VmValue value = A1A8D921.bmt(left, right);
+		VmValue value = Int64Value.ShiftRight(left, right);
 		stack.Push(value);
 	}
 
@@ -241,7 +241,7 @@ public partial class km
 	{
 		VmValue item = stack.Pop();
 		VmValue item2 = item;
-		stack.Push(kk.bnf(item2));
+		stack.Push(Int32Value.ConvertToInt32(item2));
 	}
 
 	private readonly CodeReader reader;
@@ -694,12 +694,6 @@ public partial class km
 			}
 			return new ObjectValue(value);
 		}
-
-		// to int8
-		public static VmValue bbw(VmValue value)
-		{
-			return SByteValue.ConvertToSByte(value);
-		}
 	}
 
 	private sealed class ObjectValue : VmObject
@@ -727,87 +721,27 @@ public partial class km
 		}
 	}
 
-	private static class kk
+	// The operations that take the Int64Value form when either operand is an Int64Value.
+	private static class Operations
 	{
-		// add
-		public static VmValue bnc(VmValue left, VmValue right)
+		public static VmValue Add(VmValue left, VmValue right)
 		{
 			return left is Int64Value || right is Int64Value ? Int64Value.Add(left, right) : Int32Value.Add(left, right);
 		}
 
-		// compare
-		public static VmValue bng(VmValue left, VmValue right)
+		public static VmValue Compare(VmValue left, VmValue right)
 		{
 			return left is Int64Value || right is Int64Value ? Int64Value.Compare(left, right) : Int32Value.Compare(left, right);
 		}
 
-		// multiply
-		public static VmValue bnh(VmValue left, VmValue right)
-		{
-			return Int32Value.Multiply(left, right);
-		}
-
-		// to int32
-		public static VmValue bnf(VmValue value)
-		{
-			return Int32Value.ConvertToInt32(value);
-		}
-	}
-
-	private static class E49A531B
-	{
-		// divide
-		public static VmValue bev(VmValue left, VmValue right)
+		public static VmValue Divide(VmValue left, VmValue right)
 		{
 			return left is Int64Value || right is Int64Value ? Int64Value.Divide(left, right) : Int32Value.Divide(left, right);
 		}
 
-		// remainder
-		public static VmValue E602D80E(VmValue left, VmValue right)
-		{
-			return Int64Value.Remainder(left, right);
-		}
-
-		// shift left
-		public static VmValue bfa(VmValue value, VmValue shift)
-		{
-			return Int64Value.ShiftLeft(value, shift);
-		}
-	}
-
-	private static class A1A8D921
-	{
-		// shift right
-		public static VmValue bmt(VmValue value, VmValue shift)
-		{
-			return Int64Value.ShiftRight(value, shift);
-		}
-
-		// not-or
-		public static VmValue bmu(VmValue left, VmValue right)
+		public static VmValue Nor(VmValue left, VmValue right)
 		{
 			return left is Int64Value || right is Int64Value ? Int64Value.Nor(left, right) : Int32Value.Nor(left, right);
-		}
-
-		// to uint16
-		public static VmValue B3299BA5(VmValue value)
-		{
-			return UInt16Value.ConvertToUInt16(value);
-		}
-
-		// to uint64
-		public static VmValue D9BDF71C(VmValue value)
-		{
-			return UInt64Value.ConvertToUInt64(value);
-		}
-	}
-
-	private static class ei
-	{
-		// to int64
-		public static VmValue atg(VmValue value)
-		{
-			return Int64Value.ConvertToInt64(value);
 		}
 	}
 }
