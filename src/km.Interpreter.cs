@@ -8,24 +8,21 @@ public partial class km
 {
 	private void Divide()
 	{
-		VmValue hhVar = stack.Pop();
-		VmValue hhVar2 = stack.Pop();
-		stack.Push(Operations.Divide(hhVar2, hhVar));
+		VmValue right = stack.Pop();
+		VmValue left = stack.Pop();
+		stack.Push(Operations.Divide(left, right));
 	}
 
 	private void Nor()
 	{
-		VmValue item = stack.Pop();
-		VmValue hhVar = stack.Pop();
-		VmValue hhVar2 = hhVar;
-		VmValue item2 = item;
-		stack.Push(Operations.Nor(hhVar2, item2));
+		VmValue right = stack.Pop();
+		VmValue left = stack.Pop();
+		stack.Push(Operations.Nor(left, right));
 	}
 
 	private void Throw()
 	{
-		object obj = stack.Pop().ToObject();
-		Exception ex = obj as Exception;
+		Exception ex = stack.Pop().ToObject() as Exception;
 		if (ex == null)
 		{
 			throw new ArgumentException();
@@ -35,60 +32,53 @@ public partial class km
 
 	private void ConvertToInt64()
 	{
-		VmValue hhVar = stack.Pop();
-		stack.Push(Int64Value.ConvertToInt64(hhVar));
+		stack.Push(Int64Value.ConvertToInt64(stack.Pop()));
 	}
 
 	private void Remainder()
 	{
-		VmValue value = stack.Pop();
-		VmValue o = stack.Pop();
-		stack.Push(Int64Value.Remainder(o, value));
+		VmValue right = stack.Pop();
+		VmValue left = stack.Pop();
+		stack.Push(Int64Value.Remainder(left, right));
 	}
 
 	private void DivideInt32()
 	{
-		VmValue hhVar = stack.Pop();
-		VmValue o = stack.Pop();
-		VmValue value2 = o;
-		VmValue hhVar3 = hhVar;
-		stack.Push(Int32Value.Divide(value2, hhVar3));
+		VmValue right = stack.Pop();
+		VmValue left = stack.Pop();
+		stack.Push(Int32Value.Divide(left, right));
 	}
 
 	private void ConvertToOwnType()
 	{
-		VmValue hhVar = stack.Pop();
-		Type item = hhVar.GetClrType();
-		VmValue value = hhVar.ConvertTo(item);
-		stack.Push(value);
+		VmValue value = stack.Pop();
+		stack.Push(value.ConvertTo(value.GetClrType()));
 	}
 
 	private void NorInt32()
 	{
-		VmValue first = stack.Pop();
-		VmValue second = stack.Pop();
-		stack.Push(Int32Value.Nor(second, first));
+		VmValue right = stack.Pop();
+		VmValue left = stack.Pop();
+		stack.Push(Int32Value.Nor(left, right));
 	}
 
 	private void Nand()
 	{
-		VmValue hhVar = stack.Pop();
-		VmValue a = stack.Pop();
-		stack.Push(Int32Value.Nand(a, hhVar));
+		VmValue right = stack.Pop();
+		VmValue left = stack.Pop();
+		stack.Push(Int32Value.Nand(left, right));
 	}
 
 	private void ShiftLeft()
 	{
-		VmValue a = stack.Pop();
-		VmValue item = stack.Pop();
-		stack.Push(Int64Value.ShiftLeft(item, a));
+		VmValue shift = stack.Pop();
+		VmValue value = stack.Pop();
+		stack.Push(Int64Value.ShiftLeft(value, shift));
 	}
 
 	private void ConvertToSByte()
 	{
-		VmValue item = stack.Pop();
-		VmValue hhVar = item;
-		stack.Push(SByteValue.ConvertToSByte(hhVar));
+		stack.Push(SByteValue.ConvertToSByte(stack.Pop()));
 	}
 
 	public object bpw(object[] arguments, int startPosition)
@@ -101,7 +91,7 @@ public partial class km
 			{
 				try
 				{
-					handlers[(uint)reader.ReadOpcode()]();
+					handlers[reader.ReadOpcode()]();
 					if (reader.GetRemaining() == 0)
 					{
 						break;
@@ -109,31 +99,20 @@ public partial class km
 				}
 				catch (Exception ex)
 				{
-					Exception exception = ex;
 					if (runningHandlerBlock == null)
 					{
-						pendingException = exception;
+						pendingException = ex;
 					}
 					HandleException();
 				}
 			}
-			object result = stack.Pop().ToObject();
-			return result;
+			return stack.Pop().ToObject();
 		}
 		finally
 		{
-			List<IntPtr>.Enumerator enumerator = allocations.GetEnumerator();
-			try
+			foreach (IntPtr allocation in allocations)
 			{
-				while (enumerator.MoveNext())
-				{
-					IntPtr current = enumerator.Current;
-					Marshal.FreeHGlobal(current);
-				}
-			}
-			finally
-			{
-				((IDisposable)enumerator).Dispose();
+				Marshal.FreeHGlobal(allocation);
 			}
 			allocations.Clear();
 		}
@@ -146,73 +125,55 @@ public partial class km
 		{
 			throw new ArgumentException();
 		}
-		int length = array.Length;
-		stack.Push(new Int32Value(length));
+		stack.Push(new Int32Value(array.Length));
 	}
 
 	private void ConvertToUInt64()
 	{
-		VmValue hhVar = stack.Pop();
-		VmValue v = hhVar;
-		stack.Push(UInt64Value.ConvertToUInt64(v));
+		stack.Push(UInt64Value.ConvertToUInt64(stack.Pop()));
 	}
 
 	private void Compare()
 	{
-		VmValue item = stack.Pop();
-		VmValue left = item;
-		VmValue item2 = stack.Pop();
-		VmValue right = item2;
-		stack.Push(Operations.Compare(right, left));
+		VmValue right = stack.Pop();
+		VmValue left = stack.Pop();
+		stack.Push(Operations.Compare(left, right));
 	}
 
 	private void Multiply()
 	{
-		VmValue item = stack.Pop();
-		VmValue right = item;
-		VmValue item2 = stack.Pop();
-		VmValue left = item2;
+		VmValue right = stack.Pop();
+		VmValue left = stack.Pop();
 		stack.Push(Int32Value.Multiply(left, right));
 	}
 
 	private void ConvertToUInt16()
 	{
-		VmValue hhVar = stack.Pop();
-		VmValue value = hhVar;
-		stack.Push(UInt16Value.ConvertToUInt16(value));
+		stack.Push(UInt16Value.ConvertToUInt16(stack.Pop()));
 	}
 
 	private void Add()
 	{
-		VmValue item = stack.Pop();
-		VmValue item2 = item;
-		VmValue hhVar = stack.Pop();
-		VmValue left = hhVar;
-		VmValue right = item2;
+		VmValue right = stack.Pop();
+		VmValue left = stack.Pop();
 		stack.Push(Operations.Add(left, right));
 	}
 
 	private void ShiftRight()
 	{
-		VmValue item = stack.Pop();
-		VmValue hhVar = stack.Pop();
-		VmValue left = hhVar;
-		VmValue right = item;
-		VmValue value = Int64Value.ShiftRight(left, right);
-		stack.Push(value);
+		VmValue shift = stack.Pop();
+		VmValue value = stack.Pop();
+		stack.Push(Int64Value.ShiftRight(value, shift));
 	}
 
 	private void LoadToken()
 	{
-		object context = GetToken(reader.ReadOperand());
-		ObjectValue value = new ObjectValue(context);
-		stack.Push(value);
+		stack.Push(new ObjectValue(GetToken(reader.ReadOperand())));
 	}
 
 	private void EndFinally()
 	{
-		Exception ex = pendingException;
-		if (ex == null)
+		if (pendingException == null)
 		{
 			reader.SkipToHandlerEnd();
 			return;
@@ -225,23 +186,21 @@ public partial class km
 		int typeIndex = reader.ReadOperand();
 		Type reflectionType = GetTypeToken(typeIndex);
 		VmValue value = stack.Pop();
-		object value2 = null;
+		object defaultValue = null;
 		if (reflectionType.IsValueType)
 		{
 			Type underlyingType = Nullable.GetUnderlyingType(reflectionType);
-			if ((object)underlyingType == null)
+			if (underlyingType == null)
 			{
-				value2 = FormatterServices.GetUninitializedObject(reflectionType);
+				defaultValue = FormatterServices.GetUninitializedObject(reflectionType);
 			}
 		}
-		value.SetValue(value2);
+		value.SetValue(defaultValue);
 	}
 
 	private void ConvertToInt32()
 	{
-		VmValue item = stack.Pop();
-		VmValue item2 = item;
-		stack.Push(Int32Value.ConvertToInt32(item2));
+		stack.Push(Int32Value.ConvertToInt32(stack.Pop()));
 	}
 
 	private readonly CodeReader reader;
