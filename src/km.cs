@@ -27,47 +27,43 @@ public partial class km
 
 		public override ulong ToUInt64()
 		{
-			return (ulong)(uint)((long)value);
+			return (uint)value;
 		}
 
 		public override float ToSingle()
 		{
-			Int32Value bh = this;
-			int num = bh.value;
-			return num;
+			return value;
 		}
 
 		public override VmValue Clone()
 		{
-			Int32Value bh = new Int32Value(value);
-			bh.SetFlags(GetFlags());
-			return bh;
+			Int32Value copy = new Int32Value(value);
+			copy.SetFlags(GetFlags());
+			return copy;
 		}
 
 		public override uint ToUInt32()
 		{
-			Int32Value bh = this;
-			return (uint)bh.value;
+			return (uint)value;
 		}
 
 		public override int ToInt32()
 		{
-			Int32Value bh = this;
-			return bh.value;
+			return value;
 		}
 
 		public static VmValue Add(VmValue left, VmValue right)
 		{
-			uint value = left.ToUInt32();
-			uint value2 = right.ToUInt32();
-			uint num2 = value + value2;
-			Int32Value result = new Int32Value((int)num2);
+			uint a = left.ToUInt32();
+			uint b = right.ToUInt32();
+			uint sum = a + b;
+			Int32Value result = new Int32Value((int)sum);
 			int flags = 0;
-			if (((value ^ num2) & (value2 ^ num2) & 0x80000000u) != 0)
+			if (((a ^ sum) & (b ^ sum) & 0x80000000u) != 0)
 			{
 				flags |= 2;
 			}
-			if (((value ^ ((value ^ value2) & (value2 ^ num2))) & 0x80000000u) != 0)
+			if (((a ^ ((a ^ b) & (b ^ sum))) & 0x80000000u) != 0)
 			{
 				flags |= 0x40;
 			}
@@ -77,111 +73,106 @@ public partial class km
 
 		public static VmValue Compare(VmValue left, VmValue right)
 		{
-			int num = 0;
+			int flags = 0;
 			if ((right.GetFlags() & 1) != 0)
 			{
-				uint num4 = left.ToUInt32();
-				uint num6 = right.ToUInt32();
-				if (num4 == num6)
+				uint a = left.ToUInt32();
+				uint b = right.ToUInt32();
+				if (a == b)
 				{
-					num |= 8;
+					flags |= 8;
 				}
-				else if (num4 < num6)
+				else if (a < b)
 				{
-					num |= 4;
+					flags |= 4;
 				}
 			}
 			else
 			{
-				int num14 = left.ToInt32();
-				int num2 = right.ToInt32();
-				if (num14 == num2)
+				int a = left.ToInt32();
+				int b = right.ToInt32();
+				if (a == b)
 				{
-					num |= 8;
+					flags |= 8;
 				}
-				else if (num14 < num2)
+				else if (a < b)
 				{
-					num |= 4;
+					flags |= 4;
 				}
 			}
-			return new Int32Value(num);
+			return new Int32Value(flags);
 		}
 
 		public static VmValue Multiply(VmValue left, VmValue right)
 		{
-			uint value = left.ToUInt32();
-			uint num2 = right.ToUInt32();
-			ulong num3 = (ulong)value * num2;
-			uint num5 = (uint)num3;
-			Int32Value bh = new Int32Value((int)num5);
+			uint a = left.ToUInt32();
+			uint b = right.ToUInt32();
+			ulong product = (ulong)a * b;
+			uint low = (uint)product;
+			Int32Value result = new Int32Value((int)low);
 			int flags = 0;
 			if ((right.GetFlags() & 1) != 0)
 			{
-				if ((num3 & 0xFFFFFFFF00000000uL) != 0)
+				if ((product & 0xFFFFFFFF00000000uL) != 0)
 				{
 					flags |= 0x40;
 				}
 			}
 			else
 			{
-				num3 = (ulong)((long)(int)value * (int)num2);
-				if ((long)num3 != (int)num5)
+				product = (ulong)((long)(int)a * (int)b);
+				if ((long)product != (int)low)
 				{
 					flags |= 2;
 				}
 			}
-			bh.SetFlags(flags);
-			return bh;
+			result.SetFlags(flags);
+			return result;
 		}
 
 		public static VmValue Divide(VmValue left, VmValue right)
 		{
 			if ((right.GetFlags() & 1) != 0)
 			{
-				uint value = left.ToUInt32();
-				uint num3 = right.ToUInt32();
-				return new Int32Value((int)(value / num3));
+				uint dividend = left.ToUInt32();
+				uint divisor = right.ToUInt32();
+				return new Int32Value((int)(dividend / divisor));
 			}
-			int num4 = left.ToInt32();
-			int num5 = right.ToInt32();
-			return new Int32Value(num4 / num5);
+			int signedDividend = left.ToInt32();
+			int signedDivisor = right.ToInt32();
+			return new Int32Value(signedDividend / signedDivisor);
 		}
 
 		public override char ToChar()
 		{
-			Int32Value bh = this;
-			int value = bh.value;
 			return (char)value;
 		}
 
 		public static VmValue Nand(VmValue left, VmValue right)
 		{
-			uint num3 = ~left.ToUInt32() | ~right.ToUInt32();
-			Int32Value bh = new Int32Value((int)num3);
-			int num4 = 0;
-			if (num3 == 0)
+			uint value = ~left.ToUInt32() | ~right.ToUInt32();
+			Int32Value result = new Int32Value((int)value);
+			int flags = 0;
+			if (value == 0)
 			{
-				num4 |= 8;
+				flags |= 8;
 			}
-			if ((num3 >> 31) != 0)
+			if ((value >> 31) != 0)
 			{
-				num4 |= 4;
+				flags |= 4;
 			}
-			bh.SetFlags(num4);
-			return bh;
+			result.SetFlags(flags);
+			return result;
 		}
 
 		public override void SetValue(object value)
 		{
-			Int32Value bh = this;
-			object obj = value;
-			bh.value = Convert.ToInt32(obj);
+			this.value = Convert.ToInt32(value);
 		}
 
 		public override double ToDouble()
 		{
-			Int32Value bh = this;
-			return bh.value;
+			return value;
 		}
 
 		public static VmValue ConvertToInt32(VmValue source)
@@ -199,13 +190,11 @@ public partial class km
 
 		public override bool ToBoolean()
 		{
-			int value = this.value;
 			return value != 0;
 		}
 
 		public override object ToObject()
 		{
-			int value = this.value;
 			return value;
 		}
 
@@ -221,8 +210,7 @@ public partial class km
 
 		public override IntPtr ToIntPtr()
 		{
-			Int32Value bh = this;
-			return new IntPtr(bh.value);
+			return new IntPtr(value);
 		}
 
 		public Int32Value(int value)
@@ -247,14 +235,12 @@ public partial class km
 
 		public override sbyte ToSByte()
 		{
-			SByteValue bB288191 = this;
-			return bB288191.value;
+			return value;
 		}
 
 		public override int ToInt32()
 		{
-			SByteValue bB288191 = this;
-			return bB288191.value;
+			return value;
 		}
 
 		public override object ToObject()
@@ -264,20 +250,19 @@ public partial class km
 
 		public override uint ToUInt32()
 		{
-			SByteValue bB288191 = this;
-			return (uint)bB288191.value;
+			return (uint)value;
 		}
 
 		public static VmValue ConvertToSByte(VmValue source)
 		{
 			ulong value = source.ToUInt64();
-			int num = 0;
+			int flags = 0;
 			if (value > 127)
 			{
-				num |= 2;
+				flags |= 2;
 			}
 			VmValue result = new Int32Value((sbyte)value);
-			result.SetFlags(num);
+			result.SetFlags(flags);
 			return result;
 		}
 
@@ -288,15 +273,12 @@ public partial class km
 
 		public override byte ToByte()
 		{
-			SByteValue bB288191 = this;
-			sbyte b = bB288191.value;
-			return (byte)b;
+			return (byte)value;
 		}
 
 		public override void SetValue(object value)
 		{
-			SByteValue bB288191 = this;
-			bB288191.value = Convert.ToSByte(value);
+			this.value = Convert.ToSByte(value);
 		}
 
 		public override Type GetClrType()
@@ -342,8 +324,7 @@ public partial class km
 
 		public int GetEnd()
 		{
-			HandlerClause c428B111 = this;
-			return c428B111.end;
+			return end;
 		}
 
 		public byte GetKind()
@@ -353,8 +334,7 @@ public partial class km
 
 		public int GetStart()
 		{
-			HandlerClause c428B111 = this;
-			return c428B111.start;
+			return start;
 		}
 	}
 
@@ -465,10 +445,7 @@ public partial class km
 
 		public byte ReadByte()
 		{
-			byte[] array = data;
-			int num2 = position;
-			position = num2 + 1;
-			return array[num2];
+			return data[position++];
 		}
 
 		public uint ReadCompressedUInt32()
@@ -505,26 +482,23 @@ public partial class km
 
 		public override VmValue Clone()
 		{
-			object obj = null;
+			object copy = null;
 			if (value != null)
 			{
 				Type type = value.GetType();
 				FieldInfo[] fields = type.GetFields(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic);
-				obj = Activator.CreateInstance(type);
-				for (int num3 = 0; num3 < fields.Length; num3++)
+				copy = Activator.CreateInstance(type);
+				foreach (FieldInfo field in fields)
 				{
-					FieldInfo fieldInfo = fields[num3];
-					object fieldValue = fieldInfo.GetValue(value);
-					fieldInfo.SetValue(obj, fieldValue);
+					field.SetValue(copy, field.GetValue(value));
 				}
 			}
-			return new StructValue(obj);
+			return new StructValue(copy);
 		}
 
 		public override object ToObject()
 		{
-			StructValue StructValue = this;
-			return StructValue.value;
+			return value;
 		}
 
 		public override Type GetClrType()
@@ -562,8 +536,7 @@ public partial class km
 		public override void SetValue(object value)
 		{
 			target.SetValue(value);
-			object obj2 = target.ToObject();
-			mirror.SetValue(obj2);
+			mirror.SetValue(target.ToObject());
 		}
 
 		public override object ToObject()
@@ -573,10 +546,7 @@ public partial class km
 
 		public override VmValue Clone()
 		{
-			MirroredReference dA0F18EB = this;
-			VmValue hh = dA0F18EB.target;
-			MirroredReference obj = this;
-			return new MirroredReference(hh, obj.mirror);
+			return new MirroredReference(target, mirror);
 		}
 	}
 
@@ -591,8 +561,7 @@ public partial class km
 
 		public override ushort ToUInt16()
 		{
-			CharValue f6BA2E0D = this;
-			return f6BA2E0D.value;
+			return value;
 		}
 
 		public override int ToInt32()
