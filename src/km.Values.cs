@@ -12,9 +12,9 @@ public partial class km
 {
     private sealed partial class CharValue : VmValue
     {
-        public override void SetValue(object e)
+        public override void SetValue(object newValue)
         {
-            value = Convert.ToChar(e);
+            value = Convert.ToChar(newValue);
         }
 
         public override VmObject ToStackValue()
@@ -184,53 +184,53 @@ public partial class km
             return new UIntPtr((ulong)raw);
         }
 
-        public override void SetValue(object e)
+        public override void SetValue(object newValue)
         {
-            if (e == null)
+            if (newValue == null)
             {
                 throw new ArgumentException();
             }
 
             if (targetType.IsValueType)
             {
-                Marshal.StructureToPtr(e, address, true);
+                Marshal.StructureToPtr(newValue, address, true);
                 return;
             }
 
-            switch (Type.GetTypeCode(e.GetType()))
+            switch (Type.GetTypeCode(newValue.GetType()))
             {
                 case TypeCode.Char:
-                    Marshal.WriteInt16(address, Convert.ToChar(e));
+                    Marshal.WriteInt16(address, Convert.ToChar(newValue));
                     return;
                 case TypeCode.SByte:
-                    Marshal.WriteByte(address, (byte)Convert.ToSByte(e));
+                    Marshal.WriteByte(address, (byte)Convert.ToSByte(newValue));
                     return;
                 case TypeCode.Byte:
-                    Marshal.WriteByte(address, Convert.ToByte(e));
+                    Marshal.WriteByte(address, Convert.ToByte(newValue));
                     return;
                 case TypeCode.Int16:
-                    Marshal.WriteInt16(address, Convert.ToInt16(e));
+                    Marshal.WriteInt16(address, Convert.ToInt16(newValue));
                     return;
                 case TypeCode.UInt16:
-                    Marshal.WriteInt16(address, (short)Convert.ToUInt16(e));
+                    Marshal.WriteInt16(address, (short)Convert.ToUInt16(newValue));
                     return;
                 case TypeCode.Int32:
-                    Marshal.WriteInt32(address, Convert.ToInt32(e));
+                    Marshal.WriteInt32(address, Convert.ToInt32(newValue));
                     return;
                 case TypeCode.UInt32:
-                    Marshal.WriteInt32(address, (int)Convert.ToUInt32(e));
+                    Marshal.WriteInt32(address, (int)Convert.ToUInt32(newValue));
                     return;
                 case TypeCode.Int64:
-                    Marshal.WriteInt64(address, Convert.ToInt64(e));
+                    Marshal.WriteInt64(address, Convert.ToInt64(newValue));
                     return;
                 case TypeCode.UInt64:
-                    Marshal.WriteInt64(address, (long)Convert.ToUInt64(e));
+                    Marshal.WriteInt64(address, (long)Convert.ToUInt64(newValue));
                     return;
                 case TypeCode.Single:
-                    Marshal.WriteInt32(address, BitConverter.ToInt32(BitConverter.GetBytes(Convert.ToSingle(e)), 0));
+                    Marshal.WriteInt32(address, BitConverter.ToInt32(BitConverter.GetBytes(Convert.ToSingle(newValue)), 0));
                     return;
                 case TypeCode.Double:
-                    Marshal.WriteInt64(address, BitConverter.ToInt64(BitConverter.GetBytes(Convert.ToDouble(e)), 0));
+                    Marshal.WriteInt64(address, BitConverter.ToInt64(BitConverter.GetBytes(Convert.ToDouble(newValue)), 0));
                     return;
                 default:
                     throw new ArgumentException();
@@ -268,29 +268,19 @@ public partial class km
             return value;
         }
 
-        public static VmValue ConvertToUInt16(VmValue e)
+        public static VmValue ConvertToUInt16(VmValue source)
         {
-            ulong raw = e.ToUInt64();
+            ulong raw = source.ToUInt64();
             int flags = 0;
 
-            if ((e.GetFlags() & 1) != 0)
+            if (raw > ushort.MaxValue)
             {
-                if (raw > 65535)
-                {
-                    flags |= 2;
-                }
-            }
-            else
-            {
-                if (raw > 65535)
-                {
-                    flags |= 2;
-                }
+                flags |= 2;
             }
 
-            e = new Int32Value((ushort)raw);
-            e.SetFlags(flags);
-            return e;
+            VmValue result = new Int32Value((ushort)raw);
+            result.SetFlags(flags);
+            return result;
         }
 
         public override sbyte ToSByte()
@@ -328,9 +318,9 @@ public partial class km
             return (byte)value;
         }
 
-        public override void SetValue(object e)
+        public override void SetValue(object newValue)
         {
-            value = Convert.ToUInt16(e);
+            value = Convert.ToUInt16(newValue);
         }
 
         public override int ToInt32()
@@ -359,18 +349,18 @@ public partial class km
             handlers = new List<HandlerClause>();
         }
 
-        public int CompareTo(ExceptionBlock e)
+        public int CompareTo(ExceptionBlock other)
         {
-            if (e == null)
+            if (other == null)
             {
                 return 1;
             }
 
-            int result = start.CompareTo(e.GetStart());
+            int result = start.CompareTo(other.GetStart());
 
             if (result == 0)
             {
-                result = e.GetEnd().CompareTo(end);
+                result = other.GetEnd().CompareTo(end);
             }
 
             return result;
@@ -461,12 +451,12 @@ public partial class km
             return (byte)value;
         }
 
-        public static VmValue ConvertToUInt64(VmValue e)
+        public static VmValue ConvertToUInt64(VmValue source)
         {
-            ulong raw = e.ToUInt64();
+            ulong raw = source.ToUInt64();
             int flags = 0;
 
-            if ((e.GetFlags() & 1) == 0)
+            if ((source.GetFlags() & 1) == 0)
             {
                 if (raw > long.MaxValue)
                 {
@@ -474,9 +464,9 @@ public partial class km
                 }
             }
 
-            e = new Int64Value((long)raw);
-            e.SetFlags(flags);
-            return e;
+            VmValue result = new Int64Value((long)raw);
+            result.SetFlags(flags);
+            return result;
         }
 
         public UInt64Value(ulong initialValue)
@@ -521,20 +511,20 @@ public partial class km
             return items[index];
         }
 
-        public void Push(VmValue e)
+        public void Push(VmValue value)
         {
-            items.Add((VmValue)e.ToStackValue());
+            items.Add(value.ToStackValue());
         }
 
-        public VmValue Set(int index, VmValue e)
+        public VmValue Set(int index, VmValue value)
         {
             if (index < 0)
             {
                 index = index + (items.Count - 1);
             }
 
-            items[index] = e;
-            return e;
+            items[index] = value;
+            return value;
         }
 
         public VmValue Peek()
@@ -542,9 +532,9 @@ public partial class km
             return items[items.Count - 1];
         }
 
-        public override void Reserve(int e)
+        public override void Reserve(int count)
         {
-            reservedCount = e;
+            reservedCount = count;
 
             for (int i = 0; i < reservedCount; i++)
             {
@@ -585,9 +575,9 @@ public partial class km
             return new Int32Value(ToInt32());
         }
 
-        public override void SetValue(object e)
+        public override void SetValue(object newValue)
         {
-            value = Convert.ToBoolean(e);
+            value = Convert.ToBoolean(newValue);
         }
 
         public override int ToInt32()
@@ -600,9 +590,9 @@ public partial class km
             return 1;
         }
 
-        public BooleanValue(bool e)
+        public BooleanValue(bool initialValue)
         {
-            value = e;
+            value = initialValue;
         }
     }
 
